@@ -1,0 +1,6 @@
+namespace AxControlsLib {
+    /// <summary>
+    /// Handler for a positioner position change.
+    /// </summary>
+    public delegate void _ITwoDPositionerEvents_OnPositionChangedEventHandler(object sender, _ITwoDPositionerEvents_OnPositionChangedEvent e);
+}

@@ -1,0 +1,34 @@
+using VALLAVIK;
+namespace AxVALLAVIK
+{
+    /// <summary>
+    /// Mouse-down data; clearing allowMouseDown suppresses the default handling.
+    /// </summary>
+    public class _IDdsDiagramEvents_MouseDownEvent
+    {
+        public VALLAVIK.IDdsDiagramObject diagramObject;
+
+        public VALLAVIK.DdsMouseButton button;
+
+        public int keyState;
+
+        public int x;
+
+        public int y;
+
+        /// <summary>
+        /// Starts as the value passed in, so an untouched handler keeps the control's choice.
+        /// </summary>
+        public bool allowMouseDown;
+
+        public _IDdsDiagramEvents_MouseDownEvent( VALLAVIK.IDdsDiagramObject diagramObject, VALLAVIK.DdsMouseButton button, int keyState, int x, int y, bool allowMouseDown)
+        {
+            this.diagramObject = diagramObject;
+            this.button = button;
+            this.keyState = keyState;
+            this.x = x;
+            this.y = y;
+            this.allowMouseDown = allowMouseDown;
+        }
+    }
+}

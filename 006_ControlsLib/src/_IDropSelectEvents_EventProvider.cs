@@ -1,0 +1,215 @@
+namespace ControlsLib
+{
+    using System.Runtime.InteropServices;
+    using System.Collections;
+	
+	/// <summary>
+	///This class implements the event sink for the _IDropSelectEvents interface 
+	/// </summary>
+	[ClassInterface(ClassInterfaceType.None)]
+	internal sealed class _IDropSelectEvents_SinkHelper : _IDropSelectEvents
+	{
+		#region _IDropSelectEvents Members
+
+		/// <summary>
+		/// Only the provider's add sets this delegate. It stays null on a new sink.
+		/// </summary>
+		public _IDropSelectEvents_SelectionChangedEventHandler m_SelectionChangedDelegate;
+		/// <summary>
+		/// The cookie returned by Advise. Remove passes it to Unadvise for this sink.
+		/// </summary>
+		public int m_dwCookie;
+
+		/// <summary>
+		///Implementation of _IDropSelectEvents_SinkHelper.SelectionChanged
+		/// </summary>
+		public void SelectionChanged(short index, bool manualChange)
+		{
+			// A null delegate makes the event a no-op instead of throwing back into the native
+			// caller.
+			if (m_SelectionChangedDelegate != null)	
+			{
+				// The index and the manual-change flag pass through unchanged from the native
+				// control.
+				m_SelectionChangedDelegate(index, manualChange);
+			}
+			else 
+			{
+				return;
+			}
+		}
+
+		#endregion
+
+		// Construction
+		internal _IDropSelectEvents_SinkHelper()			
+		{
+			m_dwCookie = 0;
+			m_SelectionChangedDelegate = null;
+		}
+	}
+}
+
+
+namespace ControlsLib
+{
+    using System.Runtime.InteropServices;
+    using System.Collections;
+	
+	/// <summary>
+	///This sealed class implements the client 
+	/// _IDropSelectEvents_Event automation events interface.
+	///The methods that handle events for the _IDropSelectEvents_Event interface allow
+	///the caller to register and unregister any number of event handlers 
+	/// with each event. 
+	/// </summary>
+	internal sealed partial class
+	_IDropSelectEvents_EventProvider : _IDropSelectEvents_Event, System.IDisposable
+	{    
+		// Reference to the connection point container.
+		private UCOMIConnectionPointContainer 
+			m_ConnectionPointContainer;
+    
+		//Arraylist to store sink helpers
+		//If multiple sinks are attached, 
+		//then there will be more than one sink helper
+		private System.Collections.ArrayList 
+			m_aEventSinkHelpers;
+    
+		// reference to the connection point
+		private UCOMIConnectionPoint 
+			m_ConnectionPoint;
+
+		// Initializes a new EventProvider.  Providers connect to 
+		// the sources through connection points.  
+		private void Init()
+		{
+            // Stays null if the container has no connection point for this interface id.
+            UCOMIConnectionPoint pCP = null;
+             
+            // Interface id of the drop-down selector's event interface, passed to
+            // FindConnectionPoint.
+            System.Guid CLSID_IDropSelectEvents = 
+ 			new System.Guid(new byte[] { 0xa0, 0xde, 0x2d, 0xae, 0x84, 0xf2, 0xaa, 0x45,
+					 0x8a, 0xf5, 0x34, 0x4f, 0xc0, 0x4f, 0x2f, 0x14});
+			
+			// Runs lazily from the first add, or from the next add after the last handler was
+			// removed.
+			this.m_ConnectionPointContainer.
+				FindConnectionPoint(ref CLSID_IDropSelectEvents, out pCP);
+
+			// Create a new event sink list
+			m_ConnectionPoint = pCP;
+			m_aEventSinkHelpers = new ArrayList();
+		}
+		 
+
+		/// <summary>
+		///Implementation of _IDropSelectEvents_EventProvider.SelectionChanged
+		/// </summary>
+        
+		public void 
+			add_SelectionChanged(_IDropSelectEvents_SelectionChangedEventHandler 
+			p_subscriberToAdd) 
+		{
+			// The same lock guards add and remove, so the connection point and the sink list
+			// change together.
+			lock(this)
+			{
+				// A null connection point means no handler is attached yet, so the connection and
+				// the list are built first.
+				if (m_ConnectionPoint == null)
+				{
+					Init();
+				}
+
+				// Each subscriber gets its own sink and its own Advise. Adding the same handler
+				// twice gives two sinks, and each fires.
+				_IDropSelectEvents_SinkHelper sinkHelper = 
+				new _IDropSelectEvents_SinkHelper();
+
+				int cookie = 0;
+
+				// The cookie from Advise is the only key Unadvise accepts, so it is kept on the
+				// sink.
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
+
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_SelectionChangedDelegate = p_subscriberToAdd;
+			
+				m_aEventSinkHelpers.Add(sinkHelper);
+			}
+		}
+	
+		/// <summary>
+		///Implementation of _IDropSelectEvents_EventProvider.SelectionChanged
+		/// </summary>
+		
+		public void 
+			remove_SelectionChanged(_IDropSelectEvents_SelectionChangedEventHandler 
+			p_subscriberToRemove) 
+		{
+			// Lock this
+			lock(this) 
+			{
+				// The count is taken before removal. A value of 1 means this removal empties the
+				// list.
+				int EventSinkCount = m_aEventSinkHelpers.Count;
+				for (int index = 0; index < EventSinkCount; index++)
+				{
+					_IDropSelectEvents_SinkHelper eventSinkHelper  = 
+						(_IDropSelectEvents_SinkHelper)m_aEventSinkHelpers[index];
+
+					_IDropSelectEvents_SelectionChangedEventHandler eventDelegate = 
+						eventSinkHelper.m_SelectionChangedDelegate;
+				
+					// Delegate equality matches the same target and method. Only the first
+					// matching sink is removed, so a handler added twice needs two removes.
+					if (eventDelegate != null && eventDelegate.Equals(
+						p_subscriberToRemove))
+					{
+						// The sink leaves the list before Unadvise, and the loop breaks right
+						// after, so the changed list is never walked.
+						m_aEventSinkHelpers.RemoveAt(index);
+						m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+            
+						// Dropping the connection point makes the next add run Init again.
+						if (EventSinkCount == 1)
+						{
+							m_ConnectionPoint = null;
+							m_aEventSinkHelpers = null;
+						}
+            
+						break;
+					}
+				}
+			}
+		}
+
+
+		// Ctor/Dtor
+		
+		/// <summary>
+		/// Creates the provider for the given connection point container
+		/// </summary>
+		public _IDropSelectEvents_EventProvider (object pointContainer)
+		{
+			// The cast throws InvalidCastException if the object does not implement the container
+			// interface.
+			m_ConnectionPointContainer = (UCOMIConnectionPointContainer)pointContainer;
+		}
+
+		// Implement IDisposable
+		/// <summary>
+		///Dispose
+		/// </summary>
+		
+		public void Dispose() 
+		{
+			// Runs the class's Finalize directly, then suppresses the finalizer so it is not run a
+			// second time by the GC.
+			Finalize();
+			System.GC.SuppressFinalize(this);
+		}
+	}
+}

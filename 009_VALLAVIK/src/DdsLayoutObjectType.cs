@@ -1,0 +1,12 @@
+namespace VALLAVIK
+{
+    /// <summary>
+    /// Which object kinds layout affects.
+    /// </summary>
+    public enum DdsLayoutObjectType
+    {
+        dlotBoth,
+        dlotShape,
+        dlotConnector
+    } ;
+}

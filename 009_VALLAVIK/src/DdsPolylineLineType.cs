@@ -1,0 +1,11 @@
+namespace VALLAVIK
+{
+    /// <summary>
+    /// Solid or dashed stroke for a polyline.
+    /// </summary>
+    public enum DdsPolylineLineType
+    {
+        dpltSolid,
+        dpltDash
+    } ;
+}

@@ -1,0 +1,11 @@
+namespace VALLAVIK
+{
+    /// <summary>
+    /// Side of a polyline where adornments are placed.
+    /// </summary>
+    public enum DdsPolylineSide
+    {
+        dpsRight,
+        dpsLeft
+    } ;
+}

@@ -1,0 +1,12 @@
+namespace VALLAVIK
+{
+    /// <summary>
+    /// Horizontal text alignment.
+    /// </summary>
+    public enum DdsTextJustification
+    {
+        dtjLeft,
+        dtjCenter,
+        dtjRight
+    } ;
+}

@@ -1,0 +1,12 @@
+namespace VALLAVIK
+{
+    /// <summary>
+    /// Reports what triggered UI activation.
+    /// </summary>
+    public enum DdsUIActivationSource
+    {
+        duasFunctionCall,
+        duasMouseEvent,
+        duasKeyPressEvent
+    } ;
+}

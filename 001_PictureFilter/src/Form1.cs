@@ -395,6 +395,7 @@ namespace Picture_Filter
                 Module1.g = this.TBarG.Value;
                 Module1.b = this.TBarB.Value;
                 Module1.a = this.TBarA.Value;
+                Module1.Vrstaprevia = true;
                 new Form2().Show();
             }
             catch (Exception exception1)
@@ -415,6 +416,8 @@ namespace Picture_Filter
             Module1.g = 0;
             Module1.b = 0;
             Module1.a = 0;
+            // Tells Form2 to show SlikaOriginal rather than Slika.
+            Module1.Vrstaprevia = false;
             new Form2().Show();
         }
 
@@ -434,7 +437,7 @@ namespace Picture_Filter
                 // which only btnFullScreen_Click or btnOpcije_Click do. When Slika came from
                 // Usr.BackgroundImage, the displayed picture changes too.
                 Module1.Slika.MakeTransparent(Color.FromArgb(this.TBarA.Value, this.TBarR.Value, this.TBarG.Value, this.TBarB.Value));
-                Module1.Slika.Save("C:\\aafg.bmp");
+                Module1.Slika.Save(this.sfd.FileName);
                 // Assigning the bitmap again makes Usr show the recoloured pixels.
                 this.Usr.BackgroundImage = Module1.Slika;
             }
@@ -449,8 +452,26 @@ namespace Picture_Filter
             // Timer1 fires every 10 ms from now on.
             this.Timer1.Enabled = true;
             // Disabling the panel locks all buttons, sliders and text boxes while the options
-            // window is open. Nothing in this file enables it again.
+            // window is open. Timer1_Tick enables it again once frmOpcije sets Module1.Akcija.
             this.Panel1.Enabled = false;
+        }
+
+        private void Timer1_Tick(object sender, EventArgs e)
+        {
+            // frmOpcije sets Akcija to 1 once OK has painted Module1.Slika, and to 0 after Cancel
+            // or a failed OK; -1 means nothing is pending.
+            int akcija = IntegerType.FromObject(Module1.Akcija);
+            if (akcija == 1)
+            {
+                // Assigning the bitmap again makes Usr show the painted pixels.
+                this.Usr.BackgroundImage = Module1.Slika;
+            }
+            if (akcija == 1 || akcija == 0)
+            {
+                this.Panel1.Enabled = true;
+                this.Timer1.Enabled = false;
+                Module1.Akcija = -1;
+            }
         }
 
         // Properties

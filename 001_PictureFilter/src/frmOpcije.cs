@@ -736,6 +736,15 @@ namespace Picture_Filter
 			this.GroupBox1.TabStop = false;
 			this.GroupBox1.Text = "Boja";
 			//
+			//TBarB
+			//
+			this.TBarB.Location = new System.Drawing.Point(32, 96);
+			this.TBarB.Maximum = 255;
+			this.TBarB.Name = "TBarB";
+			this.TBarB.Size = new System.Drawing.Size(376, 45);
+			this.TBarB.TabIndex = 6;
+			this.TBarB.Value = 60;
+			//
 			//txtB
 			//
 			this.txtB.Location = new System.Drawing.Point(408, 104);
@@ -753,14 +762,14 @@ namespace Picture_Filter
 			this.Label6.TabIndex = 7;
 			this.Label6.Text = "B";
 			//
-			//TBarB
+			//TBarG
 			//
-			this.TBarB.Location = new System.Drawing.Point(32, 96);
-			this.TBarB.Maximum = 255;
-			this.TBarB.Name = "TBarB";
-			this.TBarB.Size = new System.Drawing.Size(376, 45);
-			this.TBarB.TabIndex = 6;
-			this.TBarB.Value = 60;
+			this.TBarG.Location = new System.Drawing.Point(32, 56);
+			this.TBarG.Maximum = 255;
+			this.TBarG.Name = "TBarG";
+			this.TBarG.Size = new System.Drawing.Size(376, 45);
+			this.TBarG.TabIndex = 3;
+			this.TBarG.Value = 60;
 			//
 			//txtG
 			//
@@ -779,14 +788,14 @@ namespace Picture_Filter
 			this.Label5.TabIndex = 4;
 			this.Label5.Text = "G";
 			//
-			//TBarG
+			//TBarR
 			//
-			this.TBarG.Location = new System.Drawing.Point(32, 56);
-			this.TBarG.Maximum = 255;
-			this.TBarG.Name = "TBarG";
-			this.TBarG.Size = new System.Drawing.Size(376, 45);
-			this.TBarG.TabIndex = 3;
-			this.TBarG.Value = 60;
+			this.TBarR.Location = new System.Drawing.Point(32, 16);
+			this.TBarR.Maximum = 255;
+			this.TBarR.Name = "TBarR";
+			this.TBarR.Size = new System.Drawing.Size(376, 45);
+			this.TBarR.TabIndex = 0;
+			this.TBarR.Value = 60;
 			//
 			//txtR
 			//
@@ -804,15 +813,6 @@ namespace Picture_Filter
 			this.Label4.Size = new System.Drawing.Size(16, 16);
 			this.Label4.TabIndex = 1;
 			this.Label4.Text = "R";
-			//
-			//TBarR
-			//
-			this.TBarR.Location = new System.Drawing.Point(32, 16);
-			this.TBarR.Maximum = 255;
-			this.TBarR.Name = "TBarR";
-			this.TBarR.Size = new System.Drawing.Size(376, 45);
-			this.TBarR.TabIndex = 0;
-			this.TBarR.Value = 60;
 			//
 			//cmbBrojPiksela
 			//

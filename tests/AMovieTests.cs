@@ -1,0 +1,101 @@
+// The jobs of parts 002_AMovie, 007_AxAMovie and 005_AxWIAVIEWLib that run without COM: the
+// AxActiveMovie event path through its multicaster, and the guard of both wrappers before the
+// control exists.
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AMovie;
+using AxAMovie;
+using AxWIAVIEWLib;
+using Xunit;
+
+public sealed class AMovieTests
+{
+    /// <summary>
+    /// Plays the control: calls each of the 16 DActiveMovieEvents2 methods on the multicaster
+    /// with distinct values and checks the wrapper's event fired with the wrapper as sender and
+    /// those values in its event object.
+    /// </summary>
+    [Fact]
+    public void MulticasterRaisesEveryEventOnTheWrapper()
+    {
+        var ax = new AxActiveMovie();
+        var sink = (DActiveMovieEvents2)new AxActiveMovieEventMulticaster(ax);
+        var methods = typeof(DActiveMovieEvents2).GetMethods();
+        Assert.Equal(16, methods.Length);
+        foreach (var m in methods)
+        {
+            // Key, mouse and Click events carry the Event suffix; the rest keep the sink's name.
+            var ev = typeof(AxActiveMovie).GetEvent(m.Name + "Event") ?? typeof(AxActiveMovie).GetEvent(m.Name);
+            object sender = null, args = null;
+            Action<object, object> record = (s, e) => { sender = s; args = e; };
+            var handler = Delegate.CreateDelegate(ev.EventHandlerType, record.Target, record.Method);
+            ev.AddEventHandler(ax, handler);
+            var ps = m.GetParameters();
+            var values = ps.Select((p, i) => Value(p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType, i)).ToArray();
+            m.Invoke(sink, (object[])values.Clone());
+            Assert.True(ReferenceEquals(ax, sender), m.Name);
+            for (int i = 0; i < ps.Length; i++)
+                Assert.Equal(values[i], args.GetType().GetField(ps[i].Name).GetValue(args));
+            ev.RemoveEventHandler(ax, handler);
+        }
+    }
+
+    static object Value(Type t, int i)
+    {
+        if (t == typeof(string)) return "v" + i;
+        if (t == typeof(bool)) return true;
+        if (t.IsEnum) return Enum.ToObject(t, 7 + i);
+        return Convert.ChangeType(3 + i, t);
+    }
+
+    /// <summary>
+    /// What a handler sets in KeyCode, KeyAscii and CancelDisplay goes back to the control.
+    /// </summary>
+    [Fact]
+    public void HandlerChangesGoBackToTheControl()
+    {
+        var ax = new AxActiveMovie();
+        var sink = new AxActiveMovieEventMulticaster(ax);
+        ax.KeyDownEvent += (s, e) => e.KeyCode = 11;
+        ax.KeyUpEvent += (s, e) => e.KeyCode = 12;
+        ax.KeyPressEvent += (s, e) => e.KeyAscii = 13;
+        ax.Error += (s, e) => e.CancelDisplay = true;
+        short down = 1, up = 1, ascii = 1;
+        bool cancel = false;
+        sink.KeyDown(ref down, 0);
+        sink.KeyUp(ref up, 0);
+        sink.KeyPress(ref ascii);
+        sink.Error(5, "d", "s", ref cancel);
+        Assert.Equal(new[] { 11, 12, 13 }, new[] { down, up, ascii }.Select(v => (int)v));
+        Assert.True(cancel);
+    }
+
+    /// <summary>
+    /// Every public AxActiveMovie property accessor and method, and AxVideoPreview.Device, throws
+    /// InvalidActiveXStateException naming the member before the control exists. Enabled is the
+    /// one member meant to fall back on AxHost's own value.
+    /// </summary>
+    [Fact]
+    public void MembersBeforeTheControlExistsThrowNamingTheMember()
+    {
+        var ax = new AxActiveMovie();
+        var flags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly;
+        var calls = typeof(AxActiveMovie).GetProperties(flags).Where(p => p.Name != "Enabled")
+            .SelectMany(p => new[] { p.GetMethod, p.SetMethod }).Where(a => a != null)
+            .Concat(typeof(AxActiveMovie).GetMethods(flags).Where(m => !m.IsSpecialName))
+            .Select(m => (ax: (object)ax, m)).ToList();
+        Assert.Equal(44 + 30 + 5, calls.Count);
+        calls.Add((new AxVideoPreview(), typeof(AxVideoPreview).GetMethod("Device")));
+        foreach (var (target, m) in calls)
+        {
+            var name = m.IsSpecialName ? m.Name.Substring(4) : m.Name;
+            var kind = m.Name.StartsWith("get_") ? "PropertyGet" : m.Name.StartsWith("set_") ? "PropertySet" : "Invoke";
+            var args = m.GetParameters().Select(p => p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null).ToArray();
+            var ex = Assert.Throws<TargetInvocationException>(() => m.Invoke(target, args)).InnerException;
+            Assert.IsType<AxHost.InvalidActiveXStateException>(ex);
+            Assert.Equal(kind + ":" + name, ex.ToString());
+        }
+    }
+}

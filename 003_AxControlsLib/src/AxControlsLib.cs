@@ -221,7 +221,7 @@ namespace AxControlsLib {
             }
             fX = new System.Single();
             fY = new System.Single();
-            this.ocx.GetMasterPoint(nIndex, ref fX, ref fY);
+            this.ocx.GetMasterPoint(nIndex, out fX, out fY);
         }
         /// <summary>
         /// Gets the number of master points.
@@ -232,7 +232,7 @@ namespace AxControlsLib {
                 throw new AxHost.InvalidActiveXStateException("GetNumberOfMasterPoints", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             nNumberOfPoints = new System.Int16();
-            this.ocx.GetNumberOfMasterPoints(ref nNumberOfPoints);
+            this.ocx.GetNumberOfMasterPoints(out nNumberOfPoints);
         }
         /// <summary>
         /// Adds a master point to the control
@@ -290,7 +290,7 @@ namespace AxControlsLib {
             }
             fX = new System.Single();
             fY = new System.Single();
-            this.ocx.GetPoint(nIndex, ref fX, ref fY, nCurve);
+            this.ocx.GetPoint(nIndex, out fX, out fY, nCurve);
         }
         /// <summary>
         /// Returns the amount of points of the desired curve
@@ -324,7 +324,7 @@ namespace AxControlsLib {
                 throw new AxHost.InvalidActiveXStateException("EvaluateAt", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             fResult = new System.Single();
-            this.ocx.EvaluateAt(fX, nCurve, ref fResult);
+            this.ocx.EvaluateAt(fX, nCurve, out fResult);
         }
         /// <summary>
         /// Erases the desired curve from the control

@@ -147,6 +147,20 @@ namespace ControlsLib {
     [System.Runtime.InteropServices.GuidAttribute("D4BBB6E9-A893-4A5C-9747-4B1FF1979034")]
     public interface ITwoDPositioner {
         
+        [System.Runtime.InteropServices.DispIdAttribute(-501)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint BackColor { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-513)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        uint ForeColor { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        stdole.IPictureDisp PointerPicture { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        stdole.IPictureDisp BackgroundPicture { get; set; }
+        
         /// <summary>
         /// Both arguments are ref floats carrying the In attribute. The interop layer still copies
         /// values back for byref blittable floats, so callers receive the updated coordinates in fX
@@ -159,6 +173,12 @@ namespace ControlsLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(4)]
         void SetPosition([System.Runtime.InteropServices.InAttribute()] float fX, [System.Runtime.InteropServices.InAttribute()] float fY);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        bool UseBackgroundPicture { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        bool UsePointerPicture { get; set; }
     }
     
     [System.Runtime.InteropServices.ComImport()]
@@ -208,6 +228,20 @@ namespace ControlsLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         public virtual extern void Reset();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-501)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        public virtual extern uint BackColor { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-513)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        public virtual extern uint ForeColor { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        public virtual extern ushort ResolutionX { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        public virtual extern ushort ResolutionY { get; set; }
     }
     
     /// <summary>
@@ -228,6 +262,45 @@ namespace ControlsLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(8)]
         public virtual extern short GetPosition();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        public virtual extern float Scale { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        public virtual extern short Minimum { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        public virtual extern short Maximum { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        public virtual extern short StartPosition { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        public virtual extern string Unit { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        public virtual extern bool ShowValues { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        public virtual extern bool Logarithmic { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
+        public virtual extern bool UseCustomString { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
+        public virtual extern string CustomString { get; set; }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_PositionChanged(_IKnobEvents_PositionChangedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_PositionChanged(_IKnobEvents_PositionChangedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_Released(_IKnobEvents_ReleasedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Released(_IKnobEvents_ReleasedEventHandler handler);
     }
     
     /// <summary>
@@ -260,6 +333,12 @@ namespace ControlsLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         public virtual extern void Disable();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ButtonPressed(_IPauseButtonEvents_ButtonPressedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ButtonPressed(_IPauseButtonEvents_ButtonPressedEventHandler handler);
     }
     
     [System.Runtime.InteropServices.ComImport()]
@@ -276,6 +355,12 @@ namespace ControlsLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         public virtual extern void Disable();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ButtonPressed(_IPlayAllButtonEvents_ButtonPressedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ButtonPressed(_IPlayAllButtonEvents_ButtonPressedEventHandler handler);
     }
     
     [System.Runtime.InteropServices.ComImport()]
@@ -292,6 +377,12 @@ namespace ControlsLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         public virtual extern void Disable();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ButtonPressed(_IPlayLoopedButtonEvents_ButtonPressedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ButtonPressed(_IPlayLoopedButtonEvents_ButtonPressedEventHandler handler);
     }
     
     [System.Runtime.InteropServices.ComImport()]
@@ -308,6 +399,12 @@ namespace ControlsLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         public virtual extern void Disable();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ButtonPressed(_IPlaySectionButtonEvents_ButtonPressedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ButtonPressed(_IPlaySectionButtonEvents_ButtonPressedEventHandler handler);
     }
     
     [System.Runtime.InteropServices.ComImport()]
@@ -324,6 +421,8 @@ namespace ControlsLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         public virtual extern void Disable();
+        
+        public virtual extern event _IRecordButtonEvents_ButtonPressedEventHandler ButtonPressed;
     }
     
     [System.Runtime.InteropServices.ComImport()]
@@ -340,6 +439,12 @@ namespace ControlsLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         public virtual extern void Disable();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ButtonPressed(_IRedoButtonEvents_ButtonPressedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ButtonPressed(_IRedoButtonEvents_ButtonPressedEventHandler handler);
     }
     
     [System.Runtime.InteropServices.ComImport()]
@@ -356,6 +461,12 @@ namespace ControlsLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         public virtual extern void Disable();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ButtonPressed(_ISaveButtonEvents_ButtonPressedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ButtonPressed(_ISaveButtonEvents_ButtonPressedEventHandler handler);
     }
     
     [System.Runtime.InteropServices.ComImport()]
@@ -372,6 +483,18 @@ namespace ControlsLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(9)]
         public virtual extern short GetPosition();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_PositionChanged(_ISliderEvents_PositionChangedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_PositionChanged(_ISliderEvents_PositionChangedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_Released(_ISliderEvents_ReleasedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_Released(_ISliderEvents_ReleasedEventHandler handler);
     }
     
     [System.Runtime.InteropServices.ComImport()]
@@ -388,6 +511,12 @@ namespace ControlsLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         public virtual extern void Disable();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ButtonPressed(_IStopButtonEvents_ButtonPressedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ButtonPressed(_IStopButtonEvents_ButtonPressedEventHandler handler);
     }
     
     /// <summary>
@@ -432,6 +561,32 @@ namespace ControlsLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(4)]
         public virtual extern void SetPosition([System.Runtime.InteropServices.InAttribute()] float fX, [System.Runtime.InteropServices.InAttribute()] float fY);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-501)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        public virtual extern uint BackColor { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(-513)]
+        [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")]
+        public virtual extern uint ForeColor { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        public virtual extern stdole.IPictureDisp PointerPicture { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        public virtual extern stdole.IPictureDisp BackgroundPicture { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        public virtual extern bool UseBackgroundPicture { get; set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        public virtual extern bool UsePointerPicture { get; set; }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnPositionChanged(_ITwoDPositionerEvents_OnPositionChangedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnPositionChanged(_ITwoDPositionerEvents_OnPositionChangedEventHandler handler);
     }
     
     [System.Runtime.InteropServices.ComImport()]
@@ -448,6 +603,12 @@ namespace ControlsLib {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         public virtual extern void Disable();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_ButtonPressed(_IUndoButtonEvents_ButtonPressedEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ButtonPressed(_IUndoButtonEvents_ButtonPressedEventHandler handler);
     }
     
     /// <summary>

@@ -131,6 +131,10 @@ namespace ControlsLib
         /// </summary>
         [DispId(0x0000000C), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetRange(int nBegin, int nEnd);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_ScaleSwitched(_IAxisEvents_ScaleSwitchedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_ScaleSwitched(_IAxisEvents_ScaleSwitchedEventHandler handler);
     }
 
     [ClassInterface(ClassInterfaceType.None), Guid("C04F1516-2630-48C5-986D-7A84F4EAD92F"), ComImport, ComSourceInterfaces("ControlsLib._IBrowseButtonEvents\0\0"), TypeLibType(2)]
@@ -141,6 +145,10 @@ namespace ControlsLib
         public virtual extern void Enable();
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Disable();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_ButtonPressed(_IBrowseButtonEvents_ButtonPressedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_ButtonPressed(_IBrowseButtonEvents_ButtonPressedEventHandler handler);
     }
 
     [ClassInterface(ClassInterfaceType.None), Guid("10ABE733-75BE-44D0-8D29-E6CFEFC3501E"), ComSourceInterfaces("ControlsLib._ICurveEditEvents\0\0"), ComImport, TypeLibType(2)]
@@ -184,6 +192,40 @@ namespace ControlsLib
         public virtual extern void MoveMasterPoint([In] short nIndex, [In] float fX, [In] float fY);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x13)]
         public virtual extern void SetProgressLine([In] float fProgess);
+        [DispId(1)]
+        public virtual extern short HorizontalLines { get; set; }
+        [DispId(2)]
+        public virtual extern short VerticalLines { get; set; }
+        [DispId(13)]
+        public virtual extern bool Master { get; set; }
+        [DispId(18)]
+        public virtual extern short MaxPoints { get; set; }
+        [DispId(20)]
+        public virtual extern stdole.IPictureDisp BackgroundPicture { get; set; }
+        [DispId(21)]
+        public virtual extern short nInnerBoundLeft { get; set; }
+        [DispId(22)]
+        public virtual extern short nInnerBoundTop { get; set; }
+        [DispId(23)]
+        public virtual extern short nInnerBoundRight { get; set; }
+        [DispId(24)]
+        public virtual extern short nInnerBoundBottom { get; set; }
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_CaptureReleased(_ICurveEditEvents_CaptureReleasedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_CaptureReleased(_ICurveEditEvents_CaptureReleasedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_CurveChanged(_ICurveEditEvents_CurveChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_CurveChanged(_ICurveEditEvents_CurveChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_MasterPointChanged(_ICurveEditEvents_MasterPointChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_MasterPointChanged(_ICurveEditEvents_MasterPointChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_CurvePointChanged(_ICurveEditEvents_CurvePointChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_CurvePointChanged(_ICurveEditEvents_CurvePointChangedEventHandler handler);
     }
 
     [ClassInterface(ClassInterfaceType.None), Guid("520BC1EB-9F8F-49A1-8739-78ADAF0B6383"), ComImport, ComSourceInterfaces("ControlsLib._IDeleteButtonEvents\0\0"), TypeLibType(2)]
@@ -194,6 +236,10 @@ namespace ControlsLib
         public virtual extern void Enable();
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Disable();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_ButtonPressed(_IDeleteButtonEvents_ButtonPressedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_ButtonPressed(_IDeleteButtonEvents_ButtonPressedEventHandler handler);
     }
 
     [ClassInterface(ClassInterfaceType.None), Guid("2458CF00-8F96-4391-85B2-052055AD2684"), ComSourceInterfaces("ControlsLib._IDropSelectEvents\0\0"), ComImport, TypeLibType(2)]
@@ -208,6 +254,16 @@ namespace ControlsLib
         public virtual extern void RemoveLastOption();
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void NumberOfEnabledOptions([In] short nNumEnabOptions);
+        [DispId(1)]
+        public virtual extern string Title { get; set; }
+        [DispId(6)]
+        public virtual extern string StringForActiveSelection { get; set; }
+        [DispId(7)]
+        public virtual extern string StringForInactiveSelection { get; set; }
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_SelectionChanged(_IDropSelectEvents_SelectionChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_SelectionChanged(_IDropSelectEvents_SelectionChangedEventHandler handler);
     }
 
     [ClassInterface(ClassInterfaceType.None), Guid("F472ED2B-87A0-4481-89AF-2A60F862305A"), ComSourceInterfaces("ControlsLib._IEffectEvents\0\0"), ComImport, TypeLibType(2)]
@@ -218,6 +274,20 @@ namespace ControlsLib
         public virtual extern void AddEffect([In, MarshalAs(UnmanagedType.BStr)] string bstrName);
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void ResetChain();
+        [DispId(3)]
+        public virtual extern short Selection { get; set; }
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_ContextMenu(_IEffectEvents_ContextMenuEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_ContextMenu(_IEffectEvents_ContextMenuEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_SelectionChanged(_IEffectEvents_SelectionChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_SelectionChanged(_IEffectEvents_SelectionChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_OrderChanged(_IEffectEvents_OrderChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_OrderChanged(_IEffectEvents_OrderChangedEventHandler handler);
     }
 
     [ClassInterface(ClassInterfaceType.None), Guid("F9B622F8-F676-4BED-8609-6916953C6BC6"), ComSourceInterfaces("ControlsLib._IFreeCurveEditEvents\0\0"), ComImport, TypeLibType(2)]
@@ -234,6 +304,10 @@ namespace ControlsLib
         public virtual extern void AddPoint([In] float fX, [In] float fY);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(8)]
         public virtual extern void RemoveAllPoints();
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_CurveChanged(_IFreeCurveEditEvents_CurveChangedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_CurveChanged(_IFreeCurveEditEvents_CurveChangedEventHandler handler);
     }
 
     /// <summary>
@@ -265,6 +339,10 @@ namespace ControlsLib
     public interface ICurveEdit
     {
         // Methods
+        [DispId(1)]
+        short HorizontalLines { get; set; }
+        [DispId(2)]
+        short VerticalLines { get; set; }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(3)]
         void AddCurve(ref short nCurveCount);
         [DispId(4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -285,6 +363,8 @@ namespace ControlsLib
         void SetCurveColor([In, ComAliasName("stdole.OLE_COLOR")] uint colorCurve, [In] short nCurve);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(12)]
         void SetStaticState([In] bool bStatic, [In] short nCurve);
+        [DispId(13)]
+        bool Master { get; set; }
         [DispId(14), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void AddMasterPoint([In] float fX, [In] float fY);
         [DispId(15), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -293,8 +373,20 @@ namespace ControlsLib
         void GetMasterPoint([In] short nIndex, out float fX, out float fY);
         [DispId(0x11), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void MoveMasterPoint([In] short nIndex, [In] float fX, [In] float fY);
+        [DispId(18)]
+        short MaxPoints { get; set; }
         [DispId(0x13), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SetProgressLine([In] float fProgess);
+        [DispId(20)]
+        stdole.IPictureDisp BackgroundPicture { get; set; }
+        [DispId(21)]
+        short nInnerBoundLeft { get; set; }
+        [DispId(22)]
+        short nInnerBoundTop { get; set; }
+        [DispId(23)]
+        short nInnerBoundRight { get; set; }
+        [DispId(24)]
+        short nInnerBoundBottom { get; set; }
     }
 
     [ComImport, TypeLibType(0x10c0), Guid("861A30D6-6796-451B-BF85-118E79756919")]
@@ -311,6 +403,8 @@ namespace ControlsLib
     public interface IDropSelect
     {
         // Methods
+        [DispId(1)]
+        string Title { get; set; }
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SetOptionCheck([In] short nPosition, [In] bool bStatus);
         [DispId(3), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -319,6 +413,10 @@ namespace ControlsLib
         void RemoveLastOption();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(5)]
         void NumberOfEnabledOptions([In] short nNumEnabOptions);
+        [DispId(6)]
+        string StringForActiveSelection { get; set; }
+        [DispId(7)]
+        string StringForInactiveSelection { get; set; }
     }
 
     [TypeLibType(0x10c0), ComImport, Guid("4091A69C-D013-4AE4-B368-207E4F1AA968")]
@@ -329,6 +427,8 @@ namespace ControlsLib
         void AddEffect([In, MarshalAs(UnmanagedType.BStr)] string bstrName);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]
         void ResetChain();
+        [DispId(3)]
+        short Selection { get; set; }
     }
 
     [TypeLibType(0x10c0), Guid("4231B896-9D14-4423-B2E3-0C63B64AF0D5"), ComImport]
@@ -351,6 +451,14 @@ namespace ControlsLib
     public interface IIntensityVisualizer
     {
         // Methods
+        [DispId(-501), ComAliasName("stdole.OLE_COLOR")]
+        uint BackColor { get; set; }
+        [DispId(-513), ComAliasName("stdole.OLE_COLOR")]
+        uint ForeColor { get; set; }
+        [DispId(1)]
+        ushort ResolutionX { get; set; }
+        [DispId(2)]
+        ushort ResolutionY { get; set; }
         [DispId(3), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void AppendLeft([In] ref float pfaIntensity);
         [DispId(4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -363,10 +471,28 @@ namespace ControlsLib
     public interface IKnob
     {
         // Methods
+        [DispId(1)]
+        float Scale { get; set; }
+        [DispId(2)]
+        short Minimum { get; set; }
+        [DispId(3)]
+        short Maximum { get; set; }
+        [DispId(4)]
+        short StartPosition { get; set; }
+        [DispId(5)]
+        string Unit { get; set; }
+        [DispId(6)]
+        bool ShowValues { get; set; }
         [DispId(7), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void SetPosition([In] short nPosition);
         [DispId(8), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         short GetPosition();
+        [DispId(9)]
+        bool Logarithmic { get; set; }
+        [DispId(10)]
+        bool UseCustomString { get; set; }
+        [DispId(11)]
+        string CustomString { get; set; }
     }
 
     [ComImport, TypeLibType(0x10c0), Guid("6863307B-C1F5-4E58-8A04-C490DBDB55C5")]

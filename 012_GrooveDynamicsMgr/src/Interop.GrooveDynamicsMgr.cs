@@ -321,7 +321,7 @@ namespace GrooveDynamicsMgr {
     /// calls. Each added handler gets its own sink helper and its own Advise cookie, so the event
     /// source holds one connection per handler rather than one shared one.
     /// </summary>
-    internal sealed class DGrooveDynamicsManagerSink_EventProvider : GrooveDynamicsMgr.DGrooveDynamicsManagerSink_Event, System.IDisposable {
+    internal sealed partial class DGrooveDynamicsManagerSink_EventProvider : GrooveDynamicsMgr.DGrooveDynamicsManagerSink_Event, System.IDisposable {
         
         System.Runtime.InteropServices.UCOMIConnectionPointContainer m_ConnectionPointContainer;
 
@@ -466,7 +466,7 @@ namespace GrooveDynamicsMgr {
     /// Same add and remove rules as DGrooveDynamicsManagerSink_EventProvider, for the
     /// IGrooveDynamicsManagerSink connection point.
     /// </summary>
-    internal sealed class IGrooveDynamicsManagerSink_EventProvider : GrooveDynamicsMgr.IGrooveDynamicsManagerSink_Event, System.IDisposable {
+    internal sealed partial class IGrooveDynamicsManagerSink_EventProvider : GrooveDynamicsMgr.IGrooveDynamicsManagerSink_Event, System.IDisposable {
         
         System.Runtime.InteropServices.UCOMIConnectionPointContainer m_ConnectionPointContainer;
 
@@ -583,7 +583,7 @@ namespace GrooveDynamicsMgr {
     /// Same add and remove rules as the other providers, for the IGrooveDynamicsManagerSink2
     /// connection point.
     /// </summary>
-    internal sealed class IGrooveDynamicsManagerSink2_EventProvider : GrooveDynamicsMgr.IGrooveDynamicsManagerSink2_Event, System.IDisposable {
+    internal sealed partial class IGrooveDynamicsManagerSink2_EventProvider : GrooveDynamicsMgr.IGrooveDynamicsManagerSink2_Event, System.IDisposable {
         
         System.Runtime.InteropServices.UCOMIConnectionPointContainer m_ConnectionPointContainer;
 
@@ -695,7 +695,7 @@ namespace GrooveDynamicsMgr {
     /// Same add and remove rules as the other providers, for the DGrooveDynamicsManagerSink2
     /// connection point.
     /// </summary>
-    internal sealed class DGrooveDynamicsManagerSink2_EventProvider : GrooveDynamicsMgr.DGrooveDynamicsManagerSink2_Event, System.IDisposable {
+    internal sealed partial class DGrooveDynamicsManagerSink2_EventProvider : GrooveDynamicsMgr.DGrooveDynamicsManagerSink2_Event, System.IDisposable {
         
         System.Runtime.InteropServices.UCOMIConnectionPointContainer m_ConnectionPointContainer;
 

@@ -361,6 +361,12 @@ namespace GrooveGamesPrivate
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void GenerateResetCommand([In, MarshalAs(UnmanagedType.Interface)] GrooveDynamicsMgr.IGrooveDelta i_pIDelta);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_OnPositionsChanged(IGrooveChessCommandSink_OnPositionsChangedEventHandler value);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_OnPositionsChanged(IGrooveChessCommandSink_OnPositionsChangedEventHandler value);
     }
 
     /// <summary>

@@ -279,6 +279,42 @@ public class GrooveTicTacToeEngineClass : GrooveTicTacToeEngine, IGrooveTicTacTo
    
    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
    public extern virtual void Terminate();
+   
+   [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+   public extern virtual void add_OnMove(IGrooveTicTacToeCommandSink_OnMoveEventHandler value);
+   
+   [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+   public extern virtual void remove_OnMove(IGrooveTicTacToeCommandSink_OnMoveEventHandler value);
+   
+   [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+   public extern virtual void add_OnStartGame(IGrooveTicTacToeCommandSink_OnStartGameEventHandler value);
+   
+   [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+   public extern virtual void remove_OnStartGame(IGrooveTicTacToeCommandSink_OnStartGameEventHandler value);
+   
+   [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+   public extern virtual void add_OnReset(IGrooveTicTacToeCommandSink_OnResetEventHandler value);
+   
+   [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+   public extern virtual void remove_OnReset(IGrooveTicTacToeCommandSink_OnResetEventHandler value);
+   
+   [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+   public extern virtual void add_GenerateMoveCommand(IGrooveTicTacToeEngine_GenerateMoveCommandEventHandler value);
+   
+   [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+   public extern virtual void remove_GenerateMoveCommand(IGrooveTicTacToeEngine_GenerateMoveCommandEventHandler value);
+   
+   [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+   public extern virtual void add_GenerateStartGameCommand(IGrooveTicTacToeEngine_GenerateStartGameCommandEventHandler value);
+   
+   [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+   public extern virtual void remove_GenerateStartGameCommand(IGrooveTicTacToeEngine_GenerateStartGameCommandEventHandler value);
+   
+   [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+   public extern virtual void add_GenerateResetCommand(IGrooveTicTacToeEngine_GenerateResetCommandEventHandler value);
+   
+   [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+   public extern virtual void remove_GenerateResetCommand(IGrooveTicTacToeEngine_GenerateResetCommandEventHandler value);
 }
 
 /// <summary>
@@ -312,6 +348,20 @@ public enum GrooveTicTacToeViewBindType
 [ClassInterface(ClassInterfaceType.None)]
 [TypeLibType(TypeLibTypeFlags.FCanCreate)]
 public class GrooveTicTacToeViewClass : GrooveTicTacToeView, IGrooveTicTacToeView, IGrooveTicTacToeViewSink_Event, GrooveComponents.IGrooveComponent{
+   [DispId(1610743808)]
+   public extern virtual GrooveTicTacToeWinType GameState
+   {
+      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+      get;
+   }
+   
+   [DispId(1610743809)]
+   public extern virtual bool InGame
+   {
+      [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+      get;
+   }
+   
    /// <summary>
    /// The view takes the player explicitly, while the engine's GenerateMoveCommand does not. The
    /// row and column use the same 0-2 range on both.
@@ -369,6 +419,12 @@ public class GrooveTicTacToeViewClass : GrooveTicTacToeView, IGrooveTicTacToeVie
    
    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
    public extern virtual void Terminate();
+   
+   [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+   public extern virtual void add_OnPlayersChange(IGrooveTicTacToeViewSink_OnPlayersChangeEventHandler value);
+   
+   [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+   public extern virtual void remove_OnPlayersChange(IGrooveTicTacToeViewSink_OnPlayersChangeEventHandler value);
 }
 
 /// <summary>

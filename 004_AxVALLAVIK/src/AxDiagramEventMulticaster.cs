@@ -160,7 +160,7 @@ namespace AxVALLAVIK
         /// The out parameters are filled only from the event args, so each is whatever the handler
         /// left there, including null or default when nothing was set.
         /// </summary>
-        public virtual void SpecifyObjectsForGroupAttach(VALLAVIK.IDdsDiagramObject srcObject, VALLAVIK.IDdsDiagramObject destObject, out VALLAVIK.IDdsDiagramObject newSrcObject, out VALLAVIK.IDdsDiagramObject newDestObject, out string progID)
+        public virtual void SpecifyObjectsForGroupAttach(VALLAVIK.IDdsDiagramObject srcObject, VALLAVIK.IDdsDiagramObject destObject, ref VALLAVIK.IDdsDiagramObject newSrcObject, ref VALLAVIK.IDdsDiagramObject newDestObject, ref string progID)
         {
             AxVALLAVIK._IDdsDiagramEvents_SpecifyObjectsForGroupAttachEvent e = new AxVALLAVIK._IDdsDiagramEvents_SpecifyObjectsForGroupAttachEvent(srcObject, destObject);
             parent.RaiseOnSpecifyObjectsForGroupAttach(parent, e);
@@ -229,7 +229,7 @@ namespace AxVALLAVIK
         /// The attach points come only from the event args, so with no handler attached the
         /// component gets whatever default the args hold.
         /// </summary>
-        public virtual void UpdateAttachPoints(VALLAVIK.IDdsDiagramObject diagramObject, out VALLAVIK.IDdsPoints attachPoints)
+        public virtual void UpdateAttachPoints(VALLAVIK.IDdsDiagramObject diagramObject, ref VALLAVIK.IDdsPoints attachPoints)
         {
             AxVALLAVIK._IDdsDiagramEvents_UpdateAttachPointsEvent e = new AxVALLAVIK._IDdsDiagramEvents_UpdateAttachPointsEvent(diagramObject);
             parent.RaiseOnUpdateAttachPoints(parent, e);
@@ -304,7 +304,7 @@ namespace AxVALLAVIK
         /// The data object is an out value taken from the args, and a handler supplies it along
         /// with the allowCopy flag.
         /// </summary>
-        public virtual void OLEStartCopy(VALLAVIK.IDdsDiagramObjects diagramObjects, out int dataObject, ref bool allowCopy)
+        public virtual void OLEStartCopy(VALLAVIK.IDdsDiagramObjects diagramObjects, ref int dataObject, ref bool allowCopy)
         {
             AxVALLAVIK._IDdsDiagramEvents_OLEStartCopyEvent e = new AxVALLAVIK._IDdsDiagramEvents_OLEStartCopyEvent(diagramObjects, allowCopy);
             parent.RaiseOnOLEStartCopy(parent, e);
@@ -315,7 +315,7 @@ namespace AxVALLAVIK
         /// Both out values, dataObject and dragSource, come from the args, and the rubber-banding
         /// and allow flags are copied back.
         /// </summary>
-        public virtual void OLEStartDragDrop(VALLAVIK.IDdsDiagramObjects diagramObjects, out int dataObject, out int dragSource, ref bool doRubberBanding, ref bool allowDragDrop)
+        public virtual void OLEStartDragDrop(VALLAVIK.IDdsDiagramObjects diagramObjects, ref int dataObject, ref int dragSource, ref bool doRubberBanding, ref bool allowDragDrop)
         {
             AxVALLAVIK._IDdsDiagramEvents_OLEStartDragDropEvent e = new AxVALLAVIK._IDdsDiagramEvents_OLEStartDragDropEvent(diagramObjects, doRubberBanding, allowDragDrop);
             parent.RaiseOnOLEStartDragDrop(parent, e);

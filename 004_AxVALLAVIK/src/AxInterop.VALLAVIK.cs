@@ -240,7 +240,7 @@ namespace AxVALLAVIK
         /// so the getter converts it to a Font and the setter converts back and casts to StdFont.
         /// </summary>
         [ComAliasName("stdole.StdFont"), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), DispId(10)]
-        public virtual Font CtlFont
+        public virtual System.Drawing.Font CtlFont
         {
             get
             {
@@ -248,7 +248,7 @@ namespace AxVALLAVIK
                 {
                     throw new InvalidActiveXStateException("CtlFont", ActiveXInvokeKind.PropertyGet);
                 }
-                return (Font) AxHost.GetFontFromIFont(this.ocx.Font);
+                return (System.Drawing.Font) AxHost.GetFontFromIFont(this.ocx.Font);
             }
             set
             {
@@ -1853,12 +1853,11 @@ namespace AxVALLAVIK
             {
                 throw new InvalidActiveXStateException("GetCurrentPrinter", ActiveXInvokeKind.MethodInvoke);
             }
-            // The component takes both values by ref, so C# requires them to be assigned before
-            // the call. Zero is only the starting value; the caller receives whatever the
-            // component writes back.
+            // Zero is only the starting value; the caller receives whatever the component writes
+            // back through out.
             dEVNAMES = 0;
             dEVMODE = 0;
-            this.ocx.GetCurrentPrinter(ref dEVNAMES, ref dEVMODE);
+            this.ocx.GetCurrentPrinter(out dEVNAMES, out dEVMODE);
         }
 
         /// <summary>

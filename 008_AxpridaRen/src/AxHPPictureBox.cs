@@ -489,14 +489,7 @@ namespace AxpridaRen {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetTextPosition", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The out parameters must be definitely assigned before they can be passed by ref to
-            // the interop call. The zeros are only the initial values: callers see 0,0 only if the
-            // control leaves them unchanged.
-            plXPos = 0;
-            plYPos = 0;
-            // The control's interface declares these as by-reference parameters, so the out values
-            // are passed through ref.
-            ocx.GetTextPosition(eTextLocation, ref plXPos, ref plYPos);
+            ocx.GetTextPosition(eTextLocation, out plXPos, out plYPos);
         }
         
         /// <summary>
@@ -519,14 +512,7 @@ namespace AxpridaRen {
             if ((ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCropRectangle", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // All four outputs are zeroed first so they are definitely assigned before being
-            // passed by ref. If the control writes nothing, the caller gets an empty rectangle at
-            // 0,0.
-            plXPos = 0;
-            plYPos = 0;
-            plWidth = 0;
-            plHeight = 0;
-            ocx.GetCropRectangle(ref plXPos, ref plYPos, ref plWidth, ref plHeight);
+            ocx.GetCropRectangle(out plXPos, out plYPos, out plWidth, out plHeight);
         }
         
         /// <summary>

@@ -978,483 +978,53 @@ namespace AxpridaRen
         }
     }
 
-    public class _IHPActivePreviewEvents_InvalidImageEventEvent
-    {
-    }
-
     public delegate void _IHPActivePreviewEvents_InvalidImageEventEventHandler(object sender, _IHPActivePreviewEvents_InvalidImageEventEvent e);
-
-    public class _IHPActivePreviewEvents_LeftMouseClickEventEvent
-    {
-
-        public int imagePointX;
-
-        public int imagePointY;
-
-        public int imageWidth;
-
-        public int imageHeight;
-
-        public short cancel;
-
-        /// <summary>
-        /// The ref argument is read once, when the object is constructed. After that, the field is
-        /// an independent copy.
-        /// </summary>
-        public _IHPActivePreviewEvents_LeftMouseClickEventEvent(int imagePointX, int imagePointY, int imageWidth, int imageHeight, ref short cancel)
-        {
-            this.imagePointX = imagePointX;
-            this.imagePointY = imagePointY;
-            this.imageWidth = imageWidth;
-            this.imageHeight = imageHeight;
-            this.cancel = cancel;
-        }
-    }
 
     public delegate void _IHPActivePreviewEvents_LeftMouseClickEventEventHandler(object sender, _IHPActivePreviewEvents_LeftMouseClickEventEvent e);
 
-    public class _IHPActivePreviewEvents_LowDPIEventEvent
-    {
-    }
-
     public delegate void _IHPActivePreviewEvents_LowDPIEventEventHandler(object sender, _IHPActivePreviewEvents_LowDPIEventEvent e);
-
-    public class _IHPActivePreviewEvents_MouseMoveEventEvent
-    {
-
-        public int imagePointX;
-
-        public int imagePointY;
-
-        public int imageWidth;
-
-        public int imageHeight;
-
-        public short cancel;
-
-        public _IHPActivePreviewEvents_MouseMoveEventEvent(int imagePointX, int imagePointY, int imageWidth, int imageHeight, ref short cancel)
-        {
-            this.imagePointX = imagePointX;
-            this.imagePointY = imagePointY;
-            this.imageWidth = imageWidth;
-            this.imageHeight = imageHeight;
-            this.cancel = cancel;
-        }
-    }
 
     public delegate void _IHPActivePreviewEvents_MouseMoveEventEventHandler(object sender, _IHPActivePreviewEvents_MouseMoveEventEvent e);
 
-    public class _IHPActivePreviewEvents_RightMouseClickEventEvent
-    {
-
-        public int imagePointX;
-
-        public int imagePointY;
-
-        public int imageWidth;
-
-        public int imageHeight;
-
-        public short cancel;
-
-        public _IHPActivePreviewEvents_RightMouseClickEventEvent(int imagePointX, int imagePointY, int imageWidth, int imageHeight, ref short cancel)
-        {
-            this.imagePointX = imagePointX;
-            this.imagePointY = imagePointY;
-            this.imageWidth = imageWidth;
-            this.imageHeight = imageHeight;
-            this.cancel = cancel;
-        }
-    }
-
     public delegate void _IHPActivePreviewEvents_RightMouseClickEventEventHandler(object sender, _IHPActivePreviewEvents_RightMouseClickEventEvent e);
-
-    public class _IHPBtnControlEvents_MouseMoveEvent
-    {
-
-        public int button;
-
-        public int shift;
-
-        public int x;
-
-        public int y;
-
-        public _IHPBtnControlEvents_MouseMoveEvent(int button, int shift, int x, int y)
-        {
-            this.button = button;
-            this.shift = shift;
-            this.x = x;
-            this.y = y;
-        }
-    }
 
     public delegate void _IHPBtnControlEvents_MouseMoveEventHandler(object sender, _IHPBtnControlEvents_MouseMoveEvent e);
 
-    public class _IHPPictureBoxEvents_LeftMouseClickEventEvent
-    {
-
-        public int imagePointX;
-
-        public int imagePointY;
-
-        public int imageWidth;
-
-        public int imageHeight;
-
-        public _IHPPictureBoxEvents_LeftMouseClickEventEvent(int imagePointX, int imagePointY, int imageWidth, int imageHeight)
-        {
-            this.imagePointX = imagePointX;
-            this.imagePointY = imagePointY;
-            this.imageWidth = imageWidth;
-            this.imageHeight = imageHeight;
-        }
-    }
-
     public delegate void _IHPPictureBoxEvents_LeftMouseClickEventEventHandler(object sender, _IHPPictureBoxEvents_LeftMouseClickEventEvent e);
-
-    public class _IHPPictureBoxEvents_LeftMouseClickOnOverlaidButtonEventEvent
-    {
-
-        public int button;
-
-        public int shift;
-
-        public int imagePointX;
-
-        public int imagePointY;
-
-        public int imageWidth;
-
-        public int imageHeight;
-
-        public _IHPPictureBoxEvents_LeftMouseClickOnOverlaidButtonEventEvent(int button, int shift, int imagePointX, int imagePointY, int imageWidth, int imageHeight)
-        {
-            this.button = button;
-            this.shift = shift;
-            this.imagePointX = imagePointX;
-            this.imagePointY = imagePointY;
-            this.imageWidth = imageWidth;
-            this.imageHeight = imageHeight;
-        }
-    }
 
     public delegate void _IHPPictureBoxEvents_LeftMouseClickOnOverlaidButtonEventEventHandler(object sender, _IHPPictureBoxEvents_LeftMouseClickOnOverlaidButtonEventEvent e);
 
-    public class _IHPPictureBoxEvents_LeftMouseDownEventEvent
-    {
-
-        public int button;
-
-        public int shift;
-
-        public int x;
-
-        public int y;
-
-        public _IHPPictureBoxEvents_LeftMouseDownEventEvent(int button, int shift, int x, int y)
-        {
-            this.button = button;
-            this.shift = shift;
-            this.x = x;
-            this.y = y;
-        }
-    }
-
     public delegate void _IHPPictureBoxEvents_LeftMouseDownEventEventHandler(object sender, _IHPPictureBoxEvents_LeftMouseDownEventEvent e);
-
-    public class _IHPPictureBoxEvents_MouseMoveEventEvent
-    {
-
-        public int button;
-
-        public int shift;
-
-        public int imagePointX;
-
-        public int imagePointY;
-
-        public int imageWidth;
-
-        public int imageHeight;
-
-        public _IHPPictureBoxEvents_MouseMoveEventEvent(int button, int shift, int imagePointX, int imagePointY, int imageWidth, int imageHeight)
-        {
-            this.button = button;
-            this.shift = shift;
-            this.imagePointX = imagePointX;
-            this.imagePointY = imagePointY;
-            this.imageWidth = imageWidth;
-            this.imageHeight = imageHeight;
-        }
-    }
 
     public delegate void _IHPPictureBoxEvents_MouseMoveEventEventHandler(object sender, _IHPPictureBoxEvents_MouseMoveEventEvent e);
 
-    public class _IHPPictureBoxEvents_MouseMoveOnOverlaidButtonEventEvent
-    {
-
-        public int button;
-
-        public int shift;
-
-        public int imagePointX;
-
-        public int imagePointY;
-
-        public int imageWidth;
-
-        public int imageHeight;
-
-        public _IHPPictureBoxEvents_MouseMoveOnOverlaidButtonEventEvent(int button, int shift, int imagePointX, int imagePointY, int imageWidth, int imageHeight)
-        {
-            this.button = button;
-            this.shift = shift;
-            this.imagePointX = imagePointX;
-            this.imagePointY = imagePointY;
-            this.imageWidth = imageWidth;
-            this.imageHeight = imageHeight;
-        }
-    }
-
     public delegate void _IHPPictureBoxEvents_MouseMoveOnOverlaidButtonEventEventHandler(object sender, _IHPPictureBoxEvents_MouseMoveOnOverlaidButtonEventEvent e);
-
-    public class _IHPPictureBoxEvents_ResizeEventEvent
-    {
-
-        public int width;
-
-        public int height;
-
-        public _IHPPictureBoxEvents_ResizeEventEvent(int width, int height)
-        {
-            this.width = width;
-            this.height = height;
-        }
-    }
 
     public delegate void _IHPPictureBoxEvents_ResizeEventEventHandler(object sender, _IHPPictureBoxEvents_ResizeEventEvent e);
 
-    public class _IHPPictureBoxEvents_RightMouseClickEventEvent
-    {
-
-        public int imagePointX;
-
-        public int imagePointY;
-
-        public int imageWidth;
-
-        public int imageHeight;
-
-        public _IHPPictureBoxEvents_RightMouseClickEventEvent(int imagePointX, int imagePointY, int imageWidth, int imageHeight)
-        {
-            this.imagePointX = imagePointX;
-            this.imagePointY = imagePointY;
-            this.imageWidth = imageWidth;
-            this.imageHeight = imageHeight;
-        }
-    }
-
     public delegate void _IHPPictureBoxEvents_RightMouseClickEventEventHandler(object sender, _IHPPictureBoxEvents_RightMouseClickEventEvent e);
-
-    public class _IHPPictureBoxEvents_RightMouseClickOnOverlaidButtonEventEvent
-    {
-
-        public int button;
-
-        public int shift;
-
-        public int imagePointX;
-
-        public int imagePointY;
-
-        public int imageWidth;
-
-        public int imageHeight;
-
-        public _IHPPictureBoxEvents_RightMouseClickOnOverlaidButtonEventEvent(int button, int shift, int imagePointX, int imagePointY, int imageWidth, int imageHeight)
-        {
-            this.button = button;
-            this.shift = shift;
-            this.imagePointX = imagePointX;
-            this.imagePointY = imagePointY;
-            this.imageWidth = imageWidth;
-            this.imageHeight = imageHeight;
-        }
-    }
 
     public delegate void _IHPPictureBoxEvents_RightMouseClickOnOverlaidButtonEventEventHandler(object sender, _IHPPictureBoxEvents_RightMouseClickOnOverlaidButtonEventEvent e);
 
-    public class _IHPPictureBoxEvents_RightMouseDownEventEvent
-    {
-
-        public int button;
-
-        public int shift;
-
-        public int x;
-
-        public int y;
-
-        public _IHPPictureBoxEvents_RightMouseDownEventEvent(int button, int shift, int x, int y)
-        {
-            this.button = button;
-            this.shift = shift;
-            this.x = x;
-            this.y = y;
-        }
-    }
-
     public delegate void _IHPPictureBoxEvents_RightMouseDownEventEventHandler(object sender, _IHPPictureBoxEvents_RightMouseDownEventEvent e);
-
-    public class _IHPPictureBoxEvents_ScrollChangedEventEvent
-    {
-    }
 
     public delegate void _IHPPictureBoxEvents_ScrollChangedEventEventHandler(object sender, _IHPPictureBoxEvents_ScrollChangedEventEvent e);
 
-    public class _IHPThumbnailViewEvents_FileDeletedEvent
-    {
-
-        public string filename;
-
-        public _IHPThumbnailViewEvents_FileDeletedEvent(string filename)
-        {
-            this.filename = filename;
-        }
-    }
-
     public delegate void _IHPThumbnailViewEvents_FileDeletedEventHandler(object sender, _IHPThumbnailViewEvents_FileDeletedEvent e);
-
-    public class _IHPThumbnailViewEvents_HoverButtonClickedEvent
-    {
-    }
 
     public delegate void _IHPThumbnailViewEvents_HoverButtonClickedEventHandler(object sender, _IHPThumbnailViewEvents_HoverButtonClickedEvent e);
 
-    public class _IHPThumbnailViewEvents_NeedFileCaptionEvent
-    {
-
-        public string fileName;
-
-        public string caption;
-
-        /// <summary>
-        /// The caption passed by reference is read once, when the object is constructed, and stored
-        /// in the public field.
-        /// </summary>
-        public _IHPThumbnailViewEvents_NeedFileCaptionEvent(string fileName, ref string caption)
-        {
-            this.fileName = fileName;
-            this.caption = caption;
-        }
-    }
-
     public delegate void _IHPThumbnailViewEvents_NeedFileCaptionEventHandler(object sender, _IHPThumbnailViewEvents_NeedFileCaptionEvent e);
-
-    public class _IHPThumbnailViewEvents_NeedFileDateEvent
-    {
-
-        public byte year;
-
-        public byte month;
-
-        public byte day;
-
-        public string fileName;
-
-        /// <summary>
-        /// The three date parts are bytes taken from ref arguments at construction. Each is stored
-        /// as an independent copy.
-        /// </summary>
-        public _IHPThumbnailViewEvents_NeedFileDateEvent(ref byte year, ref byte month, ref byte day, string fileName)
-        {
-            this.year = year;
-            this.month = month;
-            this.day = day;
-            this.fileName = fileName;
-        }
-    }
 
     public delegate void _IHPThumbnailViewEvents_NeedFileDateEventHandler(object sender, _IHPThumbnailViewEvents_NeedFileDateEvent e);
 
-    public class _IHPThumbnailViewEvents_NeedFileKeywordFavoriteEvent
-    {
-
-        public string filename;
-
-        public byte favorite;
-
-        public _IHPThumbnailViewEvents_NeedFileKeywordFavoriteEvent(string filename, ref byte favorite)
-        {
-            this.filename = filename;
-            this.favorite = favorite;
-        }
-    }
-
     public delegate void _IHPThumbnailViewEvents_NeedFileKeywordFavoriteEventHandler(object sender, _IHPThumbnailViewEvents_NeedFileKeywordFavoriteEvent e);
-
-    public class _IHPThumbnailViewEvents_NeedFileKeywordsEvent
-    {
-
-        public string filename;
-
-        public object keywordsSettings;
-
-        public _IHPThumbnailViewEvents_NeedFileKeywordsEvent(string filename, ref object keywordsSettings)
-        {
-            this.filename = filename;
-            this.keywordsSettings = keywordsSettings;
-        }
-    }
 
     public delegate void _IHPThumbnailViewEvents_NeedFileKeywordsEventHandler(object sender, _IHPThumbnailViewEvents_NeedFileKeywordsEvent e);
 
-    public class _IHPThumbnailViewEvents_PrintCopyCountChangedEvent
-    {
-
-        public string fileName;
-
-        public int printCount;
-
-        public _IHPThumbnailViewEvents_PrintCopyCountChangedEvent(string fileName, int printCount)
-        {
-            this.fileName = fileName;
-            this.printCount = printCount;
-        }
-    }
-
     public delegate void _IHPThumbnailViewEvents_PrintCopyCountChangedEventHandler(object sender, _IHPThumbnailViewEvents_PrintCopyCountChangedEvent e);
 
-    public class _IHPThumbnailViewEvents_ThumbnailSelectedEvent
-    {
-
-        public string filename;
-
-        public bool isDir;
-
-        public _IHPThumbnailViewEvents_ThumbnailSelectedEvent(string filename, bool isDir)
-        {
-            this.filename = filename;
-            this.isDir = isDir;
-        }
-    }
-
     public delegate void _IHPThumbnailViewEvents_ThumbnailSelectedEventHandler(object sender, _IHPThumbnailViewEvents_ThumbnailSelectedEvent e);
-
-    public class _IHPThumbnailViewEvents_ThumbnailUnselectedEvent
-    {
-
-        public string filename;
-
-        public bool isDir;
-
-        public _IHPThumbnailViewEvents_ThumbnailUnselectedEvent(string filename, bool isDir)
-        {
-            this.filename = filename;
-            this.isDir = isDir;
-        }
-    }
 
     public delegate void _IHPThumbnailViewEvents_ThumbnailUnselectedEventHandler(object sender, _IHPThumbnailViewEvents_ThumbnailUnselectedEvent e);
 }

@@ -199,12 +199,7 @@ namespace AxpridaRen {
             if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("GetPageCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The out parameter has to be assigned before it can be passed by ref to the control.
-            // If the control returns without writing it, the caller gets 0.
-            pshPageCount = 0;
-            // The control fills the count through the ref parameter. The wrapper exposes it as out
-            // so that callers do not have to initialise it.
-            ocx.GetPageCount(ref pshPageCount);
+            ocx.GetPageCount(out pshPageCount);
         }
 
         /// <summary>
@@ -254,10 +249,7 @@ namespace AxpridaRen {
             if (ocx == null) {
                 throw new AxHost.InvalidActiveXStateException("GetActivePage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // Assigned to 0 first so that it can be passed by ref. The caller sees 0 if the
-            // control leaves it untouched.
-            shPageIndex = 0;
-            ocx.GetActivePage(ref shPageIndex);
+            ocx.GetActivePage(out shPageIndex);
         }
 
         public virtual void SetDateStamp(bool bDateStamp) {

@@ -77,5 +77,77 @@ namespace pridaRen
         public virtual extern void SuspendRefresh();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void VisibleAllOverlaidButton([In] bool newVal);
+        [DispId(-501)]
+        public virtual extern uint BackColor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(1610678274)]
+        public virtual extern PBX_ViewMode ViewMode { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(1610678276)]
+        public virtual extern PBX_Location ImageLocation { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(1610678278)]
+        public virtual extern float Zoom { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(1610678280)]
+        public virtual extern bool AllowScrolling { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(1610678282)]
+        public virtual extern int InterpolationMode { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(1610678288)]
+        public virtual extern bool AttachedTextWithImage { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(1610678292)]
+        public virtual extern string CustomTooltip { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern bool get_EnableOverlaidButton([In, ComAliasName("pridaRen.PBX_Location")] PBX_Location eLocation);
+        [SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void set_EnableOverlaidButton([In, ComAliasName("pridaRen.PBX_Location")] PBX_Location eLocation, [In] bool pVal);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_RightMouseDownEvent(_IHPPictureBoxEvents_RightMouseDownEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_RightMouseDownEvent(_IHPPictureBoxEvents_RightMouseDownEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_LeftMouseDownEvent(_IHPPictureBoxEvents_LeftMouseDownEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_LeftMouseDownEvent(_IHPPictureBoxEvents_LeftMouseDownEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_OutOfMemoryEvent(_IHPPictureBoxEvents_OutOfMemoryEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_OutOfMemoryEvent(_IHPPictureBoxEvents_OutOfMemoryEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_MouseLeaveEvent(_IHPPictureBoxEvents_MouseLeaveEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_MouseLeaveEvent(_IHPPictureBoxEvents_MouseLeaveEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_ResizeEvent(_IHPPictureBoxEvents_ResizeEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_ResizeEvent(_IHPPictureBoxEvents_ResizeEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_ZoomChangedEvent(_IHPPictureBoxEvents_ZoomChangedEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_ZoomChangedEvent(_IHPPictureBoxEvents_ZoomChangedEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_ScrollChangedEvent(_IHPPictureBoxEvents_ScrollChangedEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_ScrollChangedEvent(_IHPPictureBoxEvents_ScrollChangedEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_RightMouseClickOnOverlaidButtonEvent(_IHPPictureBoxEvents_RightMouseClickOnOverlaidButtonEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_RightMouseClickOnOverlaidButtonEvent(_IHPPictureBoxEvents_RightMouseClickOnOverlaidButtonEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_RightMouseClickEvent(_IHPPictureBoxEvents_RightMouseClickEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_RightMouseClickEvent(_IHPPictureBoxEvents_RightMouseClickEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_LeftMouseClickOnOverlaidButtonEvent(_IHPPictureBoxEvents_LeftMouseClickOnOverlaidButtonEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_LeftMouseClickOnOverlaidButtonEvent(_IHPPictureBoxEvents_LeftMouseClickOnOverlaidButtonEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_LeftMouseClickEvent(_IHPPictureBoxEvents_LeftMouseClickEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_LeftMouseClickEvent(_IHPPictureBoxEvents_LeftMouseClickEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_MouseMoveOnOverlaidButtonEvent(_IHPPictureBoxEvents_MouseMoveOnOverlaidButtonEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_MouseMoveOnOverlaidButtonEvent(_IHPPictureBoxEvents_MouseMoveOnOverlaidButtonEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_MouseMoveEvent(_IHPPictureBoxEvents_MouseMoveEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_MouseMoveEvent(_IHPPictureBoxEvents_MouseMoveEventEventHandler handler);
     }
 }

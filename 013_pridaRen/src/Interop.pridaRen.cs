@@ -1,104 +1,10 @@
 namespace pridaRen { 
     using System; 
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices; 
     using System.Security.Permissions; 
     using System.Runtime.Versioning;
 
-    internal delegate void _IHPBtnControlEvents_MouseMoveEventHandler(int Button, int Shift, int X, int Y); 
-    /// <summary>
-    /// Event sink interface for the button control; the control calls these members through
-    /// IDispatch, so each DispId must match the control's own dispatch IDs.
-    /// </summary>
-    [ComImport, Guid("B6222C27-8C46-4410-B916-FA1E4D64C879"), TypeLibType((System.Int16)16)] 
-    internal interface _IHPBtnControlEvents { 
-        /// <summary>
-        /// Negative dispatch IDs are written through an unchecked cast because the hexadecimal
-        /// literal is larger than int.MaxValue.
-        /// </summary>
-        [DispId(unchecked((int)0xfffffd95))] 
-        void MouseMove(int Button, int Shift, int X, int Y); 
-        [DispId(unchecked((int)0xfffffd96))] 
-        void MouseUp(int Button, int Shift, int X, int Y); 
-        [DispId(unchecked((int)0xfffffd97))] 
-        void MouseDown(int Button, int Shift, int X, int Y); 
-        [DispId(unchecked((int)0xfffffd98))] 
-        void MouseLeave(int X, int Y); 
-        [DispId(unchecked((int)0xfffffd99))] 
-        void MouseEnter(int X, int Y); 
-        [DispId(unchecked((int)0xfffffd9a))] 
-        void Click(); 
-    } 
-
-    // Wrapper class implementing pridaRen._IHPBtnControlEvents 
-    [ClassInterfaceAttribute(ClassInterfaceType.None)] 
-    internal class _IHPBtnControlEvents_SinkHelper : _IHPBtnControlEvents { 
-        /// <summary>
-        /// Each helper carries at most one non-null delegate, since every add call creates its own
-        /// helper and sets only one field.
-        /// </summary>
-        internal _IHPBtnControlEvents_MouseMoveEventHandler m_MouseMoveDelegate; 
-        internal _IHPBtnControlEvents_MouseUpEventHandler m_MouseUpDelegate; 
-        internal _IHPBtnControlEvents_MouseDownEventHandler m_MouseDownDelegate; 
-        internal _IHPBtnControlEvents_MouseLeaveEventHandler m_MouseLeaveDelegate; 
-        internal _IHPBtnControlEvents_MouseEnterEventHandler m_MouseEnterDelegate; 
-        internal _IHPBtnControlEvents_ClickEventHandler m_ClickDelegate; 
-        /// <summary>
-        /// Every delegate starts null, so an event with no handler attached does nothing when the
-        /// control raises it.
-        /// </summary>
-        internal _IHPBtnControlEvents_SinkHelper() { 
-            // Zero until Advise returns the real cookie; remove passes this value back to
-            // Unadvise.
-            m_dwCookie = 0; 
-            m_MouseMoveDelegate = null; 
-            m_MouseUpDelegate = null; 
-            m_MouseDownDelegate = null; 
-            m_MouseLeaveDelegate = null; 
-            m_MouseEnterDelegate = null; 
-            m_ClickDelegate = null; 
-        } 
-        /// <summary>
-        /// Forwards the call only when a handler is attached; otherwise the callback is ignored, so
-        /// this helper never throws for events it does not relay.
-        /// </summary>
-        public void MouseMove(int Button, int Shift, int X, int Y) { 
-            if (m_MouseMoveDelegate != null) { 
-                m_MouseMoveDelegate(Button, Shift, X, Y); 
-                return; 
-            } 
-        } 
-        public void MouseUp(int Button, int Shift, int X, int Y) { 
-            if (m_MouseUpDelegate != null) { 
-                m_MouseUpDelegate(Button, Shift, X, Y); 
-                return; 
-            } 
-        } 
-        public void MouseDown(int Button, int Shift, int X, int Y) { 
-            if (m_MouseDownDelegate != null) { 
-                m_MouseDownDelegate(Button, Shift, X, Y); 
-                return; 
-            } 
-        } 
-        public void MouseLeave(int X, int Y) { 
-            if (m_MouseLeaveDelegate != null) { 
-                m_MouseLeaveDelegate(X, Y); 
-                return; 
-            } 
-        } 
-        public void MouseEnter(int X, int Y) { 
-            if (m_MouseEnterDelegate != null) { 
-                m_MouseEnterDelegate(X, Y); 
-                return; 
-            } 
-        } 
-        public void Click() { 
-            if (m_ClickDelegate != null) { 
-                m_ClickDelegate(); 
-                return; 
-            } 
-        } 
-        internal int m_dwCookie; 
-    } 
 
     // Wrapper class used to connect to connection points. 
     // Exposed to the user through the Events class. 
@@ -368,7 +274,70 @@ namespace pridaRen {
         /// Called by dispatch ID 18 and carried out inside the control.
         /// </summary>
         [DispId(18)] 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetFocus(); 
+        [DispId(-500)]
+        public virtual extern bool AutoSize { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(1)]
+        public virtual extern object NormalImage { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(2)]
+        public virtual extern object MouseOverImage { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(3)]
+        public virtual extern object MouseDownImage { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(4)]
+        public virtual extern object DisabledImage { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(5)]
+        public virtual extern object NormalRightEndCapImage { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(6)]
+        public virtual extern object MouseOverRightEndCapImage { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(7)]
+        public virtual extern object MouseDownRightEndCapImage { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(8)]
+        public virtual extern object DisabledRightEndCapImage { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(9)]
+        public virtual extern object DisabledLeftEndCapImage { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(10)]
+        public virtual extern object NormalLeftEndCapImage { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(11)]
+        public virtual extern object MouseOverLeftEndCapImage { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(12)]
+        public virtual extern object MouseDownLeftEndCapImage { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(13)]
+        public virtual extern string toolTip { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(-517)]
+        public virtual extern string Text { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(15)]
+        public virtual extern uint BackGrdColor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(16)]
+        public virtual extern int EnableButton { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(17)]
+        public virtual extern uint ForeGrdColor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(19)]
+        public virtual extern int FocusRectforShaded { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_MouseMove(_IHPBtnControlEvents_MouseMoveEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_MouseMove(_IHPBtnControlEvents_MouseMoveEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_MouseUp(_IHPBtnControlEvents_MouseUpEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_MouseUp(_IHPBtnControlEvents_MouseUpEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_MouseDown(_IHPBtnControlEvents_MouseDownEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_MouseDown(_IHPBtnControlEvents_MouseDownEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_MouseLeave(_IHPBtnControlEvents_MouseLeaveEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_MouseLeave(_IHPBtnControlEvents_MouseLeaveEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_MouseEnter(_IHPBtnControlEvents_MouseEnterEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_MouseEnter(_IHPBtnControlEvents_MouseEnterEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_Click(_IHPBtnControlEvents_ClickEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_Click(_IHPBtnControlEvents_ClickEventHandler handler);
     } 
  
     /// <summary>
@@ -378,13 +347,45 @@ namespace pridaRen {
     [ComImport, Guid("97C13CEC-FC07-4F36-9056-782535E83902"), ClassInterfaceAttribute(ClassInterfaceType.None), ComSourceInterfaces(typeof(_IHPFourBtnControlEvents)), TypeLibType((System.Int16)2)] 
     public class HPFourBtnControlClass : IHPFourBtnControl, HPFourBtnControl, _IHPFourBtnControlEvents_Event { 
         [DispId(11)] 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Next(); 
         [DispId(12)] 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Previous(); 
         [DispId(13)] 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void First(); 
         [DispId(14)] 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Last(); 
+        [DispId(-500)]
+        public virtual extern bool AutoSize { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(-514)]
+        public virtual extern bool Enabled { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(1)]
+        public virtual extern uint CurrentIndex { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(2)]
+        public virtual extern uint Total { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(3)]
+        public virtual extern string FirstButtonToolTipText { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(4)]
+        public virtual extern string LastButtonToolTipText { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(5)]
+        public virtual extern string PreviousButtonToolTipText { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(6)]
+        public virtual extern string NextButtonToolTipText { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(7)]
+        public virtual extern string StatusToolTipText { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(8)]
+        public virtual extern bool HandleNavigationKeys { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(9)]
+        public virtual extern uint BackGrdColor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(10)]
+        public virtual extern uint ForeGrdColor { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_NavigationRequested(_IHPFourBtnControlEvents_NavigationRequestedEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_NavigationRequested(_IHPFourBtnControlEvents_NavigationRequestedEventHandler handler);
     } 
     /// <summary>
     /// COM class for the page-layout preview; it also exposes the layout XML through
@@ -395,24 +396,75 @@ namespace pridaRen {
         /// <summary>
         /// shEvents picks the event kind; ACP_ALL_EVENTS presumably applies to every kind at once.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void EnableEvents([In, ComAliasName("pridaRen.ACP_ActivePreviewEvent")] ACP_ActivePreviewEvent shEvents, [In] bool bvarEnable); 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetDPIThreshold([In] short shDPIThreshold); 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetDateStamp([In] bool bDateStamp); 
         /// <summary>
         /// The page index comes back through an out parameter, not a return value, following the
         /// COM signature.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void GetActivePage(out short shPageIndex); 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetActivePage([In] short shActiveIndex); 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetCropOption([In, ComAliasName("pridaRen.ACP_ImageCropOption")] ACP_ImageCropOption eCropOption); 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void ClearPages(); 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void ChangeImagePathForAutoImages([In, MarshalAs(UnmanagedType.BStr)] string bstrImageURL); 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void GetPageCount(out short pshPageCount); 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void GetXML([MarshalAs(UnmanagedType.BStr)] out string bstrPageLayoutXML); 
         /// <summary>
         /// The XML goes by reference because the COM signature declares a BSTR pointer; shPageIndex
         /// is a 16-bit page index.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetXML([In, MarshalAs(UnmanagedType.BStr)] ref string bstrPageLayoutXML, [In] short shPageIndex); 
+        [DispId(1610678277)]
+        public virtual extern bool LowQualityWarning { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [DispId(1610678279)]
+        public virtual extern short BorderThickness { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] set; }
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_OutOfMemoryEvent(_IHPActivePreviewEvents_OutOfMemoryEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_OutOfMemoryEvent(_IHPActivePreviewEvents_OutOfMemoryEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_InvalidImageEvent(_IHPActivePreviewEvents_InvalidImageEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_InvalidImageEvent(_IHPActivePreviewEvents_InvalidImageEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_ActivePreviewModifiedEvent(_IHPActivePreviewEvents_ActivePreviewModifiedEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_ActivePreviewModifiedEvent(_IHPActivePreviewEvents_ActivePreviewModifiedEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_LowDPIEvent(_IHPActivePreviewEvents_LowDPIEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_LowDPIEvent(_IHPActivePreviewEvents_LowDPIEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_ZoomChangedEvent(_IHPActivePreviewEvents_ZoomChangedEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_ZoomChangedEvent(_IHPActivePreviewEvents_ZoomChangedEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_ScrollChangedEvent(_IHPActivePreviewEvents_ScrollChangedEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_ScrollChangedEvent(_IHPActivePreviewEvents_ScrollChangedEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_RightMouseClickEvent(_IHPActivePreviewEvents_RightMouseClickEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_RightMouseClickEvent(_IHPActivePreviewEvents_RightMouseClickEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_LeftMouseClickEvent(_IHPActivePreviewEvents_LeftMouseClickEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_LeftMouseClickEvent(_IHPActivePreviewEvents_LeftMouseClickEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_MouseMoveEvent(_IHPActivePreviewEvents_MouseMoveEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_MouseMoveEvent(_IHPActivePreviewEvents_MouseMoveEventEventHandler handler);
     }
 }

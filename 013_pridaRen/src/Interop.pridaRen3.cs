@@ -5,19 +5,6 @@ namespace pridaRen {
     using System.Runtime.Versioning;
 
      
-    /// <summary>
-    /// StopCount is the value the print count control passes in its count-changed callback.
-    /// </summary>
-    internal delegate void _IHPPrintCountControlExEvents_CountchangedEventHandler(int StopCount); 
-    /// <summary>
-    /// Event sink interface for the print count control; Countchanged must keep its dispatch ID for
-    /// the control to reach it.
-    /// </summary>
-    [ComImport, Guid("CBA1F473-999F-4898-A586-65E0AA36CCD7"), TypeLibType((System.Int16)16)] 
-    internal interface _IHPPrintCountControlExEvents { 
-        [DispId(unchecked((int)0xfffffd8f))] 
-        void Countchanged(int StopCount); 
-    } 
  
     /// <summary>
     /// Relays the control's Countchanged callback to one .NET delegate; a null delegate turns the

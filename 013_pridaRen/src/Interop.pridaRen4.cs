@@ -16,4 +16,20 @@ public interface IHPPrintCountControlEx
 	/// </summary>
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	void InitializeCount([In] uint newVal);
+	[DispId(1610678272)]
+	uint Count { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+	[DispId(1610678274)]
+	int Minimum { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+	[DispId(1610678276)]
+	int Maximum { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+	[DispId(1610678278)]
+	string toolTip { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+	[DispId(1610678280)]
+	uint BackColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+	[DispId(1610678282)]
+	uint ForeColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+	[DispId(1610678284)]
+	string IncrementButtonTooltip { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+	[DispId(1610678286)]
+	string DecrementButtonTooltip { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
 }

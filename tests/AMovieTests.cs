@@ -73,29 +73,13 @@ public sealed class AMovieTests
     }
 
     /// <summary>
-    /// Every public AxActiveMovie property accessor and method, and AxVideoPreview.Device, throws
-    /// InvalidActiveXStateException naming the member before the control exists. Enabled is the
-    /// one member meant to fall back on AxHost's own value.
+    /// Every AxActiveMovie member, and AxVideoPreview.Device, throws InvalidActiveXStateException
+    /// naming the member before the control exists.
     /// </summary>
     [Fact]
     public void MembersBeforeTheControlExistsThrowNamingTheMember()
     {
-        var ax = new AxActiveMovie();
-        var flags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly;
-        var calls = typeof(AxActiveMovie).GetProperties(flags).Where(p => p.Name != "Enabled")
-            .SelectMany(p => new[] { p.GetMethod, p.SetMethod }).Where(a => a != null)
-            .Concat(typeof(AxActiveMovie).GetMethods(flags).Where(m => !m.IsSpecialName))
-            .Select(m => (ax: (object)ax, m)).ToList();
-        Assert.Equal(44 + 30 + 5, calls.Count);
-        calls.Add((new AxVideoPreview(), typeof(AxVideoPreview).GetMethod("Device")));
-        foreach (var (target, m) in calls)
-        {
-            var name = m.IsSpecialName ? m.Name.Substring(4) : m.Name;
-            var kind = m.Name.StartsWith("get_") ? "PropertyGet" : m.Name.StartsWith("set_") ? "PropertySet" : "Invoke";
-            var args = m.GetParameters().Select(p => p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null).ToArray();
-            var ex = Assert.Throws<TargetInvocationException>(() => m.Invoke(target, args)).InnerException;
-            Assert.IsType<AxHost.InvalidActiveXStateException>(ex);
-            Assert.Equal(kind + ":" + name, ex.ToString());
-        }
+        Assert.Equal(44 + 30 + 5, AxWrapperGuard.AssertEveryMemberThrows(new AxActiveMovie()));
+        Assert.Equal(1, AxWrapperGuard.AssertEveryMemberThrows(new AxVideoPreview()));
     }
 }

@@ -39,8 +39,6 @@ public class ControlsLibTests
         p.ParameterType == typeof(short) ? (object)(short)(10 + i) : p.ParameterType == typeof(float) ? (object)(0.5f + i)
         : p.ParameterType == typeof(int) ? (object)(20 + i) : (object)true).ToArray();
 
-    static object Default(Type t) => t.IsValueType ? Activator.CreateInstance(t) : null;
-
     [Theory, MemberData(nameof(Controls))]
     public void Provider_advises_a_sink_per_handler_that_reaches_it_and_unadvises_on_remove_and_dispose(string control)
     {
@@ -111,18 +109,7 @@ public class ControlsLibTests
     [Theory, MemberData(nameof(Wrappers))]
     public void Wrapper_members_throw_naming_the_member_before_the_control_exists(string control)
     {
-        var type = Ax.GetType("AxControlsLib.Ax" + control, true);
-        var wrapper = Activator.CreateInstance(type);
-        void Throws(string expected, MethodInfo m) =>
-            Assert.Equal(expected, Assert.IsType<AxHost.InvalidActiveXStateException>(Assert.Throws<TargetInvocationException>(() =>
-                m.Invoke(wrapper, m.GetParameters().Select(p => Default(p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType)).ToArray())).InnerException).ToString());
-        var flags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly;
-        foreach (var p in type.GetProperties(flags).Where(p => p.GetMethod.GetBaseDefinition() == p.GetMethod))
-        {
-            Throws("PropertyGet:" + p.Name, p.GetMethod);
-            Throws("PropertySet:" + p.Name, p.SetMethod);
-        }
-        foreach (var m in type.GetMethods(flags).Where(m => !m.IsSpecialName))
-            Throws("Invoke:" + m.Name, m);
+        var wrapper = (AxHost)Activator.CreateInstance(Ax.GetType("AxControlsLib.Ax" + control, true));
+        Assert.NotEqual(0, AxWrapperGuard.AssertEveryMemberThrows(wrapper));
     }
 }

@@ -116,27 +116,7 @@ public class GrooveTests
     [Fact]
     public void WrapperMembersThrowBeforeTheControlExists()
     {
-        var chess = new AxGrooveChessView();
-        var ttt = new AxGrooveTicTacToeView();
-        var cases = new Dictionary<string, Action>
-        {
-            ["PropertyGet:BindableURL"] = () => _ = chess.BindableURL,
-            ["PropertyGet:CanonicalURL"] = () => _ = chess.CanonicalURL,
-            ["Invoke:Terminate"] = () => chess.Terminate(),
-            ["Invoke:UnconnectFromComponents"] = () => chess.UnconnectFromComponents(),
-            ["Invoke:PreUnconnectFromComponents"] = () => chess.PreUnconnectFromComponents(),
-            ["Invoke:OpenName"] = () => chess.OpenName(),
-            ["Invoke:EndComponentConnections"] = () => chess.EndComponentConnections(),
-            ["Invoke:ConnectToComponent"] = () => chess.ConnectToComponent(null, 1),
-            ["Invoke:BeginComponentConnections"] = () => chess.BeginComponentConnections(),
-            ["Invoke:Initialize"] = () => chess.Initialize(null),
-            ["PropertyGet:GameState"] = () => _ = ttt.GameState,
-            ["PropertyGet:InGame"] = () => _ = ttt.InGame,
-            ["Invoke:StartGame"] = () => ttt.StartGame("x", "o"),
-            ["Invoke:Reset"] = () => ttt.Reset(),
-            ["Invoke:CtlMove"] = () => ttt.CtlMove(GrooveTicTacToePlayer.GrooveTicTacToePlayer_X, 0, 0),
-        };
-        foreach (var c in cases)
-            Assert.Equal(c.Key, Assert.Throws<AxHost.InvalidActiveXStateException>(c.Value).ToString());
+        Assert.Equal(10, AxWrapperGuard.AssertEveryMemberThrows(new AxGrooveChessView()));
+        Assert.Equal(5, AxWrapperGuard.AssertEveryMemberThrows(new AxGrooveTicTacToeView()));
     }
 }

@@ -147,30 +147,6 @@ public class PridaRenTests
     [Theory, MemberData(nameof(Wrappers))]
     public void Wrapper_members_before_the_control_exists_throw_naming_the_member(Type wrapperType)
     {
-        var wrapper = Activator.CreateInstance(wrapperType);
-        const BindingFlags own = BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly;
-        void Throws(MethodInfo m, string kind, string name)
-        {
-            var args = m.GetParameters().Select(p => {
-                var t = p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType;
-                return t.IsValueType ? Activator.CreateInstance(t) : null;
-            }).ToArray();
-            var e = Assert.Throws<AxHost.InvalidActiveXStateException>(() => Call(m, wrapper, args));
-            Assert.Equal(kind + ":" + name, e.ToString());
-        }
-        var count = 0;
-        // Overrides of Control members (BackColor, Text, Enabled) fall back to the base value instead.
-        foreach (var p in wrapperType.GetProperties(own).Where(p => p.GetAccessors()[0].GetBaseDefinition().DeclaringType == wrapperType))
-        {
-            if (p.GetMethod != null) Throws(p.GetMethod, "PropertyGet", p.Name);
-            if (p.SetMethod != null) Throws(p.SetMethod, "PropertySet", p.Name);
-            count++;
-        }
-        foreach (var m in wrapperType.GetMethods(own).Where(m => !m.IsSpecialName))
-        {
-            Throws(m, "Invoke", m.Name);
-            count++;
-        }
-        Assert.NotEqual(0, count);
+        Assert.NotEqual(0, AxWrapperGuard.AssertEveryMemberThrows((AxHost)Activator.CreateInstance(wrapperType)));
     }
 }

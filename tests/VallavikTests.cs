@@ -168,19 +168,6 @@ public class VallavikTests
     [Fact]
     public void Every_AxDiagram_member_before_the_control_exists_throws_naming_the_member()
     {
-        var ax = new AxDiagram();
-        var checks = new List<(string Expected, Action Act)>();
-        const BindingFlags Own = BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly;
-        foreach (var p in typeof(AxDiagram).GetProperties(Own))
-        {
-            checks.Add(("PropertyGet:" + p.Name, () => Call(p.GetGetMethod(), ax, null)));
-            if (p.CanWrite)
-                checks.Add(("PropertySet:" + p.Name, () => Call(p.GetSetMethod(), ax, new[] { p.PropertyType.IsValueType ? Activator.CreateInstance(p.PropertyType) : null })));
-        }
-        foreach (var m in typeof(AxDiagram).GetMethods(Own).Where(m => !m.IsSpecialName))
-            checks.Add(("Invoke:" + m.Name, () => Call(m, ax, m.GetParameters().Select(q => q.ParameterType.IsByRef ? null : q.ParameterType.IsValueType ? Activator.CreateInstance(q.ParameterType) : null).ToArray())));
-        Assert.Equal(51 + 42 + 39, checks.Count);
-        foreach (var c in checks)
-            Assert.Equal(c.Expected, Assert.Throws<AxHost.InvalidActiveXStateException>(c.Act).ToString());
+        Assert.Equal(51 + 42 + 39, AxWrapperGuard.AssertEveryMemberThrows(new AxDiagram()));
     }
 }

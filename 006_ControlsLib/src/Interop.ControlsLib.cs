@@ -124,7 +124,7 @@ namespace ControlsLib
             {
                 // The count is taken before any removal. The test below uses it to tell whether
                 // the removed sink was the only one.
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int num = 0;
                 if (0 < count)
                 {
@@ -319,7 +319,7 @@ namespace ControlsLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int num = 0;
                 if (0 < count)
                 {
@@ -385,7 +385,7 @@ namespace ControlsLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int num = 0;
                 if (0 < count)
                 {
@@ -449,7 +449,7 @@ namespace ControlsLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int num = 0;
                 if (0 < count)
                 {
@@ -584,7 +584,7 @@ namespace ControlsLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int num = 0;
                 if (0 < count)
                 {
@@ -683,7 +683,7 @@ namespace ControlsLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int num = 0;
                 if (0 < count)
                 {
@@ -747,7 +747,7 @@ namespace ControlsLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int num = 0;
                 if (0 < count)
                 {
@@ -947,7 +947,7 @@ namespace ControlsLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int num = 0;
                 if (0 < count)
                 {
@@ -1089,7 +1089,7 @@ namespace ControlsLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int num = 0;
                 if (0 < count)
                 {
@@ -1153,7 +1153,7 @@ namespace ControlsLib
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 int num = 0;
                 if (0 < count)
                 {

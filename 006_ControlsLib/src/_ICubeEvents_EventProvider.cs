@@ -105,7 +105,7 @@ namespace ControlsLib {
             {
                 // cnt is the count before removal. It shows whether the sink being removed is the
                 // last one.
-                int cnt = this.m_aEventSinkHelpers.Count;
+                int cnt = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < cnt))
                 {

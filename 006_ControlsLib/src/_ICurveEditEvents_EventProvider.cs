@@ -207,7 +207,7 @@ namespace ControlsLib
 			{
 				// The list holds sinks of all four events, so a count of 1 means the last sink of
 				// any kind is leaving.
-				int EventSinkCount = m_aEventSinkHelpers.Count;
+				int EventSinkCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < EventSinkCount; index++)
 				{
 					_ICurveEditEvents_SinkHelper eventSinkHelper  = 
@@ -284,7 +284,7 @@ namespace ControlsLib
 			lock(this) 
 			{
 				// The count covers sinks of all four events.
-				int EventSinkCount = m_aEventSinkHelpers.Count;
+				int EventSinkCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < EventSinkCount; index++)
 				{
 					_ICurveEditEvents_SinkHelper eventSinkHelper  = 
@@ -360,7 +360,7 @@ namespace ControlsLib
 			lock(this) 
 			{
 				// The count covers sinks of all four events.
-				int EventSinkCount = m_aEventSinkHelpers.Count;
+				int EventSinkCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < EventSinkCount; index++)
 				{
 					_ICurveEditEvents_SinkHelper eventSinkHelper  = 
@@ -436,7 +436,7 @@ namespace ControlsLib
 			lock(this) 
 			{
 				// The count covers sinks of all four events.
-				int EventSinkCount = m_aEventSinkHelpers.Count;
+				int EventSinkCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < EventSinkCount; index++)
 				{
 					_ICurveEditEvents_SinkHelper eventSinkHelper  = 

@@ -103,6 +103,10 @@ namespace ControlsLib {
             System.Threading.Monitor.Enter(this);
             try
             {
+                if ((this.m_aEventSinkHelpers == null))
+                {
+                    return;
+                }
                 // cnt reflects the count before removal and determines whether the last sink is
                 // going.
                 int cnt = this.m_aEventSinkHelpers.Count;

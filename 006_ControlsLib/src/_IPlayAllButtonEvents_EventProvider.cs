@@ -105,7 +105,7 @@ namespace ControlsLib {
             try
             {
                 // cnt is read before removal. A value of 1 means the last sink is being removed.
-                int cnt = this.m_aEventSinkHelpers.Count;
+                int cnt = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < cnt))
                 {

@@ -105,7 +105,7 @@ namespace ControlsLib {
             {
                 // cnt holds the count before removal and tells whether the removed sink was the
                 // only one.
-                int cnt = this.m_aEventSinkHelpers.Count;
+                int cnt = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < cnt))
                 {

@@ -105,7 +105,7 @@ namespace ControlsLib {
             try
             {
                 // cnt is taken before removal and shows whether this is the final sink.
-                int cnt = this.m_aEventSinkHelpers.Count;
+                int cnt = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int index = 0;
                 if ((0 < cnt))
                 {

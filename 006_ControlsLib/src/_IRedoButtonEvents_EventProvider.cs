@@ -149,6 +149,12 @@ namespace ControlsLib
 			// Lock this
 			lock(this) 
 			{
+				// With no handler attached there is no sink list, so the removal does nothing.
+				if (m_aEventSinkHelpers == null)
+				{
+					return;
+				}
+
 				// The count is taken before removal. A value of 1 means this removal empties the
 				// list.
 				int EventSinkCount = m_aEventSinkHelpers.Count;

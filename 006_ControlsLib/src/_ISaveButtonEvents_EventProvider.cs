@@ -105,7 +105,7 @@ namespace ControlsLib {
             try
             {
                 // cnt is the count before removal. It decides whether this was the last sink.
-                int cnt = this.m_aEventSinkHelpers.Count;
+                int cnt = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((0 < cnt))
                 {

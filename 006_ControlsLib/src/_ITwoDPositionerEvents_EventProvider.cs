@@ -104,7 +104,7 @@ namespace ControlsLib {
             try
             {
                 // cnt is the pre-removal count. When it is 1, the sink being removed is the last.
-                int cnt = this.m_aEventSinkHelpers.Count;
+                int cnt = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((0 < cnt))
                 {

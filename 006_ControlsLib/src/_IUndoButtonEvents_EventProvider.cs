@@ -152,7 +152,7 @@ namespace ControlsLib
 			{
 				// The count is taken before removal. A value of 1 means this removal empties the
 				// list.
-				int EventSinkCount = m_aEventSinkHelpers.Count;
+				int EventSinkCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int index = 0; index < EventSinkCount; index++)
 				{
 					_IUndoButtonEvents_SinkHelper eventSinkHelper  = 

@@ -438,7 +438,7 @@ namespace GrooveComponents {
                 int loc_HelperIndex;
                 int loc_HelpersCount;
                 IGroovePropertyChangeListener_SinkHelper loc_Helper;
-                loc_HelpersCount = m_aEventSinkHelpers.Count;
+                loc_HelpersCount = ((null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count);
                 for (
                 loc_HelperIndex = 0; (loc_HelperIndex < loc_HelpersCount); loc_HelperIndex = (loc_HelperIndex + 1)) {
                     loc_Helper = ((IGroovePropertyChangeListener_SinkHelper)(m_aEventSinkHelpers[loc_HelperIndex]));
@@ -512,7 +512,7 @@ namespace GrooveComponents {
                 int loc_HelperIndex;
                 int loc_HelpersCount;
                 IGroovePropertyChangeListener_SinkHelper loc_Helper;
-                loc_HelpersCount = m_aEventSinkHelpers.Count;
+                loc_HelpersCount = ((null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count);
                 for (
                 loc_HelperIndex = 0; (loc_HelperIndex < loc_HelpersCount); loc_HelperIndex = (loc_HelperIndex + 1)) {
                     loc_Helper = ((IGroovePropertyChangeListener_SinkHelper)(m_aEventSinkHelpers[loc_HelperIndex]));
@@ -720,7 +720,7 @@ namespace GrooveComponents {
                 int loc_HelperIndex;
                 int loc_HelpersCount;
                 DGroovePropertyChangeListener_SinkHelper loc_Helper;
-                loc_HelpersCount = m_aEventSinkHelpers.Count;
+                loc_HelpersCount = ((null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count);
                 for (
                 loc_HelperIndex = 0; (loc_HelperIndex < loc_HelpersCount); loc_HelperIndex = (loc_HelperIndex + 1)) {
                     loc_Helper = ((DGroovePropertyChangeListener_SinkHelper)(m_aEventSinkHelpers[loc_HelperIndex]));
@@ -773,7 +773,7 @@ namespace GrooveComponents {
                 int loc_HelperIndex;
                 int loc_HelpersCount;
                 DGroovePropertyChangeListener_SinkHelper loc_Helper;
-                loc_HelpersCount = m_aEventSinkHelpers.Count;
+                loc_HelpersCount = ((null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count);
                 for (
                 loc_HelperIndex = 0; (loc_HelperIndex < loc_HelpersCount); loc_HelperIndex = (loc_HelperIndex + 1)) {
                     loc_Helper = ((DGroovePropertyChangeListener_SinkHelper)(m_aEventSinkHelpers[loc_HelperIndex]));

@@ -402,7 +402,7 @@ namespace GrooveDynamicsMgr {
                 // count is read before RemoveAt, so count <= 1 means the list has just become
                 // empty. Example: one helper gives count 1, and removing it also drops the
                 // connection point.
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int index = 0; (index < count); index = (index + 1)) {
                     GrooveDynamicsMgr.DGrooveDynamicsManagerSink_SinkHelper wrapper = ((GrooveDynamicsMgr.DGrooveDynamicsManagerSink_SinkHelper)(this.m_aEventSinkHelpers[index]));
                     if (((wrapper.m_OnMemberSynchStateChangedDelegate != null) 
@@ -526,7 +526,7 @@ namespace GrooveDynamicsMgr {
             System.Threading.Monitor.Enter(this);
             try {
                 // Read before RemoveAt, so count <= 1 means the last helper was just removed.
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int index = 0; (index < count); index = (index + 1)) {
                     GrooveDynamicsMgr.IGrooveDynamicsManagerSink_SinkHelper wrapper = ((GrooveDynamicsMgr.IGrooveDynamicsManagerSink_SinkHelper)(this.m_aEventSinkHelpers[index]));
                     if (((wrapper.m_OnMemberSynchStateChangedDelegate != null) 
@@ -638,7 +638,7 @@ namespace GrooveDynamicsMgr {
         public void remove_OnEndpointSynchStateChanged(GrooveDynamicsMgr.IGrooveDynamicsManagerSink2_OnEndpointSynchStateChangedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int index = 0; (index < count); index = (index + 1)) {
                     GrooveDynamicsMgr.IGrooveDynamicsManagerSink2_SinkHelper wrapper = ((GrooveDynamicsMgr.IGrooveDynamicsManagerSink2_SinkHelper)(this.m_aEventSinkHelpers[index]));
                     if (((wrapper.m_OnEndpointSynchStateChangedDelegate != null) 
@@ -750,7 +750,7 @@ namespace GrooveDynamicsMgr {
         public void remove_OnEndpointSynchStateChanged(GrooveDynamicsMgr.DGrooveDynamicsManagerSink2_OnEndpointSynchStateChangedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int index = 0; (index < count); index = (index + 1)) {
                     GrooveDynamicsMgr.DGrooveDynamicsManagerSink2_SinkHelper wrapper = ((GrooveDynamicsMgr.DGrooveDynamicsManagerSink2_SinkHelper)(this.m_aEventSinkHelpers[index]));
                     if (((wrapper.m_OnEndpointSynchStateChangedDelegate != null) 

@@ -65,7 +65,7 @@ namespace pridaRen {
         public void remove_MouseMove(_IHPBtnControlEvents_MouseMoveEventHandler handler) { 
             lock (this) 
             { 
-                int count = m_aEventSinkHelpers.Count; 
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count; 
                 for (int i = 0; i < count; ++i) { 
                     _IHPBtnControlEvents_SinkHelper helper = ((_IHPBtnControlEvents_SinkHelper)(m_aEventSinkHelpers[i])); 
                     // Delegate equality compares target and method, so an equal delegate made

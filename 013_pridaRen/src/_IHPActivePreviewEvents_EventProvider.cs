@@ -89,7 +89,7 @@ namespace pridaRen
             {
                 // The count is taken before the loop; this stays correct only because the loop
                 // breaks right after RemoveAt.
-                int nCount = m_aEventSinkHelpers.Count;
+                int nCount = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < nCount; index++)
                 {
                     _IHPActivePreviewEvents_SinkHelper _IHPActivePreviewEvents_SinkHelper = (_IHPActivePreviewEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -145,7 +145,7 @@ namespace pridaRen
             Monitor.Enter(this);
             try
             {
-                int nCount = m_aEventSinkHelpers.Count;
+                int nCount = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < nCount; index++)
                 {
                     _IHPActivePreviewEvents_SinkHelper _IHPActivePreviewEvents_SinkHelper = (_IHPActivePreviewEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -193,7 +193,7 @@ namespace pridaRen
             Monitor.Enter(this);
             try
             {
-                int nCount = m_aEventSinkHelpers.Count;
+                int nCount = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < nCount; index++)
                 {
                     _IHPActivePreviewEvents_SinkHelper _IHPActivePreviewEvents_SinkHelper = (_IHPActivePreviewEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -241,7 +241,7 @@ namespace pridaRen
             Monitor.Enter(this);
             try
             {
-                int nCount = m_aEventSinkHelpers.Count;
+                int nCount = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < nCount; index++)
                 {
                     _IHPActivePreviewEvents_SinkHelper _IHPActivePreviewEvents_SinkHelper = (_IHPActivePreviewEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -289,7 +289,7 @@ namespace pridaRen
             Monitor.Enter(this);
             try
             {
-                int nCount = m_aEventSinkHelpers.Count;
+                int nCount = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < nCount; index++)
                 {
                     _IHPActivePreviewEvents_SinkHelper _IHPActivePreviewEvents_SinkHelper = (_IHPActivePreviewEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -337,7 +337,7 @@ namespace pridaRen
             Monitor.Enter(this);
             try
             {
-                int nCount = m_aEventSinkHelpers.Count;
+                int nCount = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < nCount; index++)
                 {
                     _IHPActivePreviewEvents_SinkHelper _IHPActivePreviewEvents_SinkHelper = (_IHPActivePreviewEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -385,7 +385,7 @@ namespace pridaRen
             Monitor.Enter(this);
             try
             {
-                int nCount = m_aEventSinkHelpers.Count;
+                int nCount = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < nCount; index++)
                 {
                     _IHPActivePreviewEvents_SinkHelper _IHPActivePreviewEvents_SinkHelper = (_IHPActivePreviewEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -433,7 +433,7 @@ namespace pridaRen
             Monitor.Enter(this);
             try
             {
-                int nCount = m_aEventSinkHelpers.Count;
+                int nCount = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < nCount; index++)
                 {
                     _IHPActivePreviewEvents_SinkHelper _IHPActivePreviewEvents_SinkHelper = (_IHPActivePreviewEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -481,7 +481,7 @@ namespace pridaRen
             Monitor.Enter(this);
             try
             {
-                int nCount = m_aEventSinkHelpers.Count;
+                int nCount = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < nCount; index++)
                 {
                     _IHPActivePreviewEvents_SinkHelper _IHPActivePreviewEvents_SinkHelper = (_IHPActivePreviewEvents_SinkHelper)m_aEventSinkHelpers[index];

@@ -81,7 +81,7 @@ namespace pridaRen
             {
                 // The count is read before the loop, and the loop breaks right after RemoveAt, so
                 // the shrinking list is never indexed past its end.
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IHPPictureBoxEvents_SinkHelper helper = (_IHPPictureBoxEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -135,7 +135,7 @@ namespace pridaRen
             {
                 // Same removal rule as the right mouse down event: first match only, and the last
                 // removal resets the provider.
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IHPPictureBoxEvents_SinkHelper helper = (_IHPPictureBoxEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -183,7 +183,7 @@ namespace pridaRen
             {
                 // A handler that was never added leaves the loop without a match and changes
                 // nothing.
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IHPPictureBoxEvents_SinkHelper helper = (_IHPPictureBoxEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -230,7 +230,7 @@ namespace pridaRen
             try
             {
                 // With no handlers ever added, the helper list is still null at this point.
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IHPPictureBoxEvents_SinkHelper helper = (_IHPPictureBoxEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -278,7 +278,7 @@ namespace pridaRen
             {
                 // The helper list holds sinks for every event type, so entries whose delegate for
                 // this event is null are skipped.
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IHPPictureBoxEvents_SinkHelper helper = (_IHPPictureBoxEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -326,7 +326,7 @@ namespace pridaRen
             {
                 // Count is the size before removal, so a value of one or less means the list is
                 // now empty.
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IHPPictureBoxEvents_SinkHelper helper = (_IHPPictureBoxEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -374,7 +374,7 @@ namespace pridaRen
             {
                 // Only the first matching sink is removed and unadvised; later duplicates stay
                 // connected.
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IHPPictureBoxEvents_SinkHelper helper = (_IHPPictureBoxEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -422,7 +422,7 @@ namespace pridaRen
             {
                 // Matching checks only the delegate for this event, so a sink that serves another
                 // event is never removed here.
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IHPPictureBoxEvents_SinkHelper helper = (_IHPPictureBoxEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -470,7 +470,7 @@ namespace pridaRen
             {
                 // The same search, unadvise and reset steps as the other remove methods apply
                 // here.
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IHPPictureBoxEvents_SinkHelper helper = (_IHPPictureBoxEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -518,7 +518,7 @@ namespace pridaRen
             {
                 // The loop runs under the same lock as the add methods, so the list cannot change
                 // during the search.
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IHPPictureBoxEvents_SinkHelper helper = (_IHPPictureBoxEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -566,7 +566,7 @@ namespace pridaRen
             {
                 // Removing the last sink of any event type clears the shared connection point for
                 // all event types.
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IHPPictureBoxEvents_SinkHelper helper = (_IHPPictureBoxEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -614,7 +614,7 @@ namespace pridaRen
             {
                 // The break after RemoveAt keeps the index valid, because later entries shift down
                 // by one.
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IHPPictureBoxEvents_SinkHelper helper = (_IHPPictureBoxEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -660,9 +660,8 @@ namespace pridaRen
             System.Threading.Monitor.Enter(this);
             try
             {
-                // Removing a handler that was never added is a no-op as long as the helper list
-                // exists.
-                int count = m_aEventSinkHelpers.Count;
+                // Removing a handler that was never added is a no-op.
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IHPPictureBoxEvents_SinkHelper helper = (_IHPPictureBoxEvents_SinkHelper)m_aEventSinkHelpers[i];

@@ -192,7 +192,7 @@ namespace pridaRen {
             try {
                 // The count is read before anything is removed. The loop stops right after a
                 // removal, so the shrinking list is never indexed past its end.
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int i = 0;
                 if ((0 < count)) {
                     do {
@@ -250,7 +250,7 @@ namespace pridaRen {
         public void remove_NeedFileKeywords(_IHPThumbnailViewEvents_NeedFileKeywordsEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int i = 0;
                 if ((0 < count)) {
                     do {
@@ -297,7 +297,7 @@ namespace pridaRen {
         public void remove_NeedFileCaption(_IHPThumbnailViewEvents_NeedFileCaptionEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int i = 0;
                 if ((0 < count)) {
                     do {
@@ -344,7 +344,7 @@ namespace pridaRen {
         public void remove_NeedFileDate(_IHPThumbnailViewEvents_NeedFileDateEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int i = 0;
                 if ((0 < count)) {
                     do {
@@ -391,7 +391,7 @@ namespace pridaRen {
         public void remove_HoverButtonClicked(_IHPThumbnailViewEvents_HoverButtonClickedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int i = 0;
                 if ((0 < count)) {
                     do {
@@ -438,7 +438,7 @@ namespace pridaRen {
         public void remove_FileDeleted(_IHPThumbnailViewEvents_FileDeletedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int i = 0;
                 if ((0 < count)) {
                     do {
@@ -485,7 +485,7 @@ namespace pridaRen {
         public void remove_PrintCopyCountChanged(_IHPThumbnailViewEvents_PrintCopyCountChangedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int i = 0;
                 if ((0 < count)) {
                     do {
@@ -532,7 +532,7 @@ namespace pridaRen {
         public void remove_ThumbnailUnselected(_IHPThumbnailViewEvents_ThumbnailUnselectedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int i = 0;
                 if ((0 < count)) {
                     do {
@@ -579,7 +579,7 @@ namespace pridaRen {
         public void remove_ThumbnailSelected(_IHPThumbnailViewEvents_ThumbnailSelectedEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
-                int count = m_aEventSinkHelpers.Count;
+                int count = ((m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count);
                 int i = 0;
                 if ((0 < count)) {
                     do {

@@ -159,7 +159,7 @@ namespace VALLAVIK
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IDdsDiagramEvents_SinkHelper helper = (_IDdsDiagramEvents_SinkHelper)m_aEventSinkHelpers[i];

@@ -103,7 +103,7 @@ namespace pridaRen {
         public void remove_MouseUp(_IHPBtnControlEvents_MouseUpEventHandler handler) { 
             lock (this) 
             { 
-                int count = m_aEventSinkHelpers.Count; 
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count; 
                 for (int i = 0; i < count; ++i) { 
                     _IHPBtnControlEvents_SinkHelper helper = ((_IHPBtnControlEvents_SinkHelper)(m_aEventSinkHelpers[i])); 
                     if ((helper.m_MouseUpDelegate != null) && helper.m_MouseUpDelegate.Equals(handler)) { 
@@ -135,7 +135,7 @@ namespace pridaRen {
         public void remove_MouseDown(_IHPBtnControlEvents_MouseDownEventHandler handler) { 
             lock (this) 
             { 
-                int count = m_aEventSinkHelpers.Count; 
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count; 
                 for (int i = 0; i < count; ++i) { 
                     _IHPBtnControlEvents_SinkHelper helper = ((_IHPBtnControlEvents_SinkHelper)(m_aEventSinkHelpers[i])); 
                     if ((helper.m_MouseDownDelegate != null) && helper.m_MouseDownDelegate.Equals(handler)) { 
@@ -167,7 +167,7 @@ namespace pridaRen {
         public void remove_MouseLeave(_IHPBtnControlEvents_MouseLeaveEventHandler handler) { 
             lock (this) 
             { 
-                int count = m_aEventSinkHelpers.Count; 
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count; 
                 for (int i = 0; i < count; ++i) { 
                     _IHPBtnControlEvents_SinkHelper helper = ((_IHPBtnControlEvents_SinkHelper)(m_aEventSinkHelpers[i])); 
                     if ((helper.m_MouseLeaveDelegate != null) && helper.m_MouseLeaveDelegate.Equals(handler)) { 
@@ -199,7 +199,7 @@ namespace pridaRen {
         public void remove_MouseEnter(_IHPBtnControlEvents_MouseEnterEventHandler handler) { 
             lock (this) 
             { 
-                int count = m_aEventSinkHelpers.Count; 
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count; 
                 for (int i = 0; i < count; ++i) { 
                     _IHPBtnControlEvents_SinkHelper helper = ((_IHPBtnControlEvents_SinkHelper)(m_aEventSinkHelpers[i])); 
                     if ((helper.m_MouseEnterDelegate != null) && helper.m_MouseEnterDelegate.Equals(handler)) { 
@@ -231,7 +231,7 @@ namespace pridaRen {
         public void remove_Click(_IHPBtnControlEvents_ClickEventHandler handler) { 
             lock (this) 
             { 
-                int count = m_aEventSinkHelpers.Count; 
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count; 
                 for (int i = 0; i < count; ++i) { 
                     _IHPBtnControlEvents_SinkHelper helper = ((_IHPBtnControlEvents_SinkHelper)(m_aEventSinkHelpers[i])); 
                     if ((helper.m_ClickDelegate != null) && helper.m_ClickDelegate.Equals(handler)) { 

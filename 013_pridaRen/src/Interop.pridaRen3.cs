@@ -91,7 +91,7 @@ namespace pridaRen {
         public void remove_Countchanged(_IHPPrintCountControlExEvents_CountchangedEventHandler handler) { 
             lock (this) 
             { 
-                int count = m_aEventSinkHelpers.Count; 
+                int count = (m_aEventSinkHelpers == null) ? 0 : m_aEventSinkHelpers.Count; 
                 for (int i = 0; i < count; ++i) { 
                     _IHPPrintCountControlExEvents_SinkHelper helper = ((_IHPPrintCountControlExEvents_SinkHelper)(m_aEventSinkHelpers[i])); 
                     if ((helper.m_CountchangedDelegate != null) && helper.m_CountchangedDelegate.Equals(handler)) { 

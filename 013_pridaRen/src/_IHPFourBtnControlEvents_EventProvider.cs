@@ -53,7 +53,7 @@ namespace pridaRen
             System.Threading.Monitor.Enter(this);
             try
             {
-                int count = m_aEventSinkHelpers.Count;
+                int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _IHPFourBtnControlEvents_SinkHelper helper = (_IHPFourBtnControlEvents_SinkHelper)m_aEventSinkHelpers[i];

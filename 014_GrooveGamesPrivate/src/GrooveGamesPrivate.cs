@@ -201,7 +201,7 @@ namespace GrooveGamesPrivate
                 int i = 0;
                 // The count is read before RemoveAt. That is why count <= 1 below means the list
                 // has just become empty.
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 while (i < count)
                 {
                     IGrooveTicTacToeCommandSink_SinkHelper helper = (IGrooveTicTacToeCommandSink_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -240,7 +240,7 @@ namespace GrooveGamesPrivate
             try
             {
                 int i = 0;
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 while (i < count)
                 {
                     IGrooveTicTacToeCommandSink_SinkHelper helper = (IGrooveTicTacToeCommandSink_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -271,7 +271,7 @@ namespace GrooveGamesPrivate
             try
             {
                 int i = 0;
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 while (i < count)
                 {
                     IGrooveTicTacToeCommandSink_SinkHelper helper = (IGrooveTicTacToeCommandSink_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -459,7 +459,7 @@ namespace GrooveGamesPrivate
                 int i = 0;
                 // Read before removal so that count <= 1 detects the removal of the last
                 // subscriber.
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 while (i < count)
                 {
                     IGrooveChessCommandSink_SinkHelper helper = (IGrooveChessCommandSink_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -571,7 +571,7 @@ namespace GrooveGamesPrivate
                 int i = 0;
                 // The count is captured before the list shrinks. Removing the only subscriber
                 // clears the connection state.
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 while (i < count)
                 {
                     IGrooveTicTacToeViewSink_SinkHelper helper = (IGrooveTicTacToeViewSink_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -699,7 +699,7 @@ namespace GrooveGamesPrivate
             try
             {
                 int i = 0;
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 while (i < count)
                 {
                     // Helpers for all three engine events sit in one list. The delegate null check
@@ -734,7 +734,7 @@ namespace GrooveGamesPrivate
             try
             {
                 int i = 0;
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 while (i < count)
                 {
                     IGrooveTicTacToeEngine_SinkHelper helper = (IGrooveTicTacToeEngine_SinkHelper) this.m_aEventSinkHelpers[i];
@@ -767,7 +767,7 @@ namespace GrooveGamesPrivate
             try
             {
                 int i = 0;
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 while (i < count)
                 {
                     IGrooveTicTacToeEngine_SinkHelper helper = (IGrooveTicTacToeEngine_SinkHelper) this.m_aEventSinkHelpers[i];

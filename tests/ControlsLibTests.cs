@@ -46,6 +46,8 @@ public class ControlsLibTests
         var cp = new ConnectionPointStandIn(events);
         var provider = cp.NewProvider(Lib, "ControlsLib._I" + control + "Events_EventProvider");
         var adds = provider.GetType().GetMethods().Where(m => m.Name.StartsWith("add_")).ToList();
+        foreach (var add in adds)   // a remove before any add does nothing
+            provider.GetType().GetMethod("remove" + add.Name.Substring(3)).Invoke(provider, new object[] { Recorder(add.GetParameters()[0].ParameterType, new List<object[]>()) });
         var removed = new List<Delegate>();
         var calls = new List<(string, List<object[]>)>();
         foreach (var add in adds)

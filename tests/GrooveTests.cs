@@ -57,6 +57,8 @@ public class GrooveTests
         var provider = cp.NewProvider(source.Assembly, source.FullName + "_EventProvider");
         var adds = events.GetMethods().Where(m => m.Name.StartsWith("add_")).ToList();
         Assert.NotEmpty(adds);
+        foreach (var add in adds)   // a remove before any add does nothing
+            events.GetMethod("remove" + add.Name.Substring(3)).Invoke(provider, new object[] { Recorder(add.GetParameters()[0].ParameterType, new List<object[]>()) });
         foreach (var add in adds)
         {
             var name = add.Name.Substring(4);

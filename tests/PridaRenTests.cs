@@ -68,6 +68,8 @@ public class PridaRenTests
         var provider = cp.NewProvider(Interop, events.FullName + "_EventProvider");
         var adds = provider.GetType().GetMethods().Where(m => m.Name.StartsWith("add_")).ToList();
         Assert.Equal(events.GetMethods().Length, adds.Count);
+        foreach (var add in adds)   // a remove before any add does nothing
+            Call(provider.GetType().GetMethod("remove" + add.Name.Substring(3)), provider, new object[] { Recorder(add.GetParameters()[0].ParameterType, add.Name) });
         var handlers = new List<Delegate>();
         foreach (var add in adds)
         {

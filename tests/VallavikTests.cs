@@ -66,6 +66,8 @@ public class VallavikTests
         var cp = new ConnectionPointStandIn(typeof(_IDdsDiagramEvents));
         var provider = NewProvider(cp);
         var handlers = Events.ToDictionary(m => m.Name, m => Recorder(typeof(Diagram).Assembly.GetType("VALLAVIK._IDdsDiagramEvents_" + m.Name + "EventHandler", true), m.Name));
+        foreach (var h in handlers)   // a remove before any add does nothing
+            Call(provider.GetType().GetMethod("remove_" + h.Key), provider, new object[] { h.Value });
         foreach (var h in handlers)
             Call(provider.GetType().GetMethod("add_" + h.Key), provider, new object[] { h.Value });
         Assert.Equal(49, cp.Sinks(typeof(_IDdsDiagramEvents)).Count);

@@ -1,4 +1,4 @@
-// The jobs of parts 002_AMovie, 007_AxAMovie and 005_AxWIAVIEWLib that run without COM: the
+// The jobs of parts AMovie, AxAMovie and AxWIAVIEWLib that run without COM: the
 // AxActiveMovie event path through its multicaster, and the guard of both wrappers before the
 // control exists.
 using System;

@@ -1,4 +1,4 @@
-// Tests of Interop.ControlsLib (006) and AxInterop.ControlsLib (003): the EventProviders over a
+// Tests of Interop.ControlsLib and AxInterop.ControlsLib: the EventProviders over a
 // stand-in connection point container, the Ax wrappers' multicasters, and the wrappers' guard
 // before the control exists. Hosting the controls needs COM and is not tested here.
 using System;

@@ -1,5 +1,5 @@
-// Tests of the Groove parts: 010 GrooveComponents, 012 GrooveDynamicsMgr, 014 GrooveGamesPrivate
-// and 011 AxGrooveGamesPrivate. The COM side is ConnectionPointStandIn; no wrapper gets a handle.
+// Tests of the Groove parts: GrooveComponents, GrooveDynamicsMgr, GrooveGamesPrivate
+// and AxGrooveGamesPrivate. The COM side is ConnectionPointStandIn; no wrapper gets a handle.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -35,10 +35,11 @@ public class GrooveTests
         return t == typeof(object) ? (object)7 : null;
     }
 
-    // Every EventProvider of 010, 012 and 014 through its public _Event interface: each add_ advises
-    // one sink helper on the point of the source interface; the helper, called as the COM object
-    // would, passes the arguments to the .NET handler and copies by-ref values the handler changes
-    // back; remove_ unadvises that helper only; Dispose unadvises whatever is still advised.
+    // Every EventProvider of GrooveComponents, GrooveDynamicsMgr and GrooveGamesPrivate through its
+    // public _Event interface: each add_ advises one sink helper on the point of the source
+    // interface; the helper, called as the COM object would, passes the arguments to the .NET
+    // handler and copies by-ref values the handler changes back; remove_ unadvises that helper
+    // only; Dispose unadvises whatever is still advised.
     [Theory]
     [InlineData(typeof(GrooveComponents.IGroovePropertyChangeListener))]
     [InlineData(typeof(GrooveComponents.DGroovePropertyChangeListener))]

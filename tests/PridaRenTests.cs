@@ -1,4 +1,4 @@
-// Tests for Interop.pridaRen (013) and AxInterop.pridaRen (008): the six EventProviders with their
+// Tests for Interop.pridaRen and AxInterop.pridaRen: the six EventProviders with their
 // sink helpers over a stand-in connection point container, the six wrappers' multicasters, and the
 // wrappers' guard before the control exists. Reflection walks every event and member.
 using System;

@@ -1,4 +1,4 @@
-// Tests for Interop.VALLAVIK (009) and AxInterop.VALLAVIK (004): the diagram's EventProvider with
+// Tests for Interop.VALLAVIK and AxInterop.VALLAVIK: the diagram's EventProvider with
 // its sink helper over a stand-in connection point container, AxDiagram's multicaster, and
 // AxDiagram's guard before the control exists. Reflection walks every event and member.
 using System;

@@ -26,16 +26,16 @@ namespace Picture_Filter
         /// Up to ten untyped arguments for the action held in Akcija; callers must cast each one
         /// back.
         /// </summary>
-        public static object Agrument1;
-        public static object Agrument2;
-        public static object Agrument3;
-        public static object Agrument4;
-        public static object Agrument5;
-        public static object Agrument6;
-        public static object Agrument7;
-        public static object Agrument8;
-        public static object Agrument9;
-        public static object Agrument10;
+        public static object Argument1;
+        public static object Argument2;
+        public static object Argument3;
+        public static object Argument4;
+        public static object Argument5;
+        public static object Argument6;
+        public static object Argument7;
+        public static object Argument8;
+        public static object Argument9;
+        public static object Argument10;
         public static object Akcija;
         public static bool Vrstaprevia;
     }

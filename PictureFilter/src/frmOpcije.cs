@@ -684,7 +684,7 @@ namespace Picture_Filter
 			//
 			//picTest
 			//
-			this.picTest.Image = (System.Drawing.Image)((System.Drawing.Image)resources.GetObject("picTest.Image"));
+			this.picTest.Image = (System.Drawing.Image)resources.GetObject("picTest.Image");
 			this.picTest.Location = new System.Drawing.Point(8, 16);
 			this.picTest.Name = "picTest";
 			this.picTest.Size = new System.Drawing.Size(64, 64);
@@ -913,14 +913,12 @@ namespace Picture_Filter
 		
 		private void btnTest_Click(Object sender, System.EventArgs e)
 		{
-			int Piksel = default(int);
 			int PiksPoRedu = default(int);
 			int VP = default(int);
 			Bitmap VBit = default(Bitmap);
 			int VXPom = default(int);
 			int VYPom = default(int);
-			int H = default(int);
-			int HP = default(int);
+			int HPiksPoRedu = default(int);
 			int Hp = default(int);
 			Bitmap HBit = default(Bitmap);
 			int HXPom = default(int);
@@ -940,13 +938,12 @@ namespace Picture_Filter
 				{
 					if (chkVertikalne.Checked == true)
 					{
-						Piksel = picTest.Image.Width * picTest.Image.Height;
-                        PiksPoRedu = Convert.ToInt32(Math.Round(Convert.ToDouble(Convert.ToString(picTest.Image.Width )) / 5));
+                        PiksPoRedu = Convert.ToInt32(Math.Round(picTest.Image.Width / 5.0));
 						PBar.Maximum = PiksPoRedu;
 						// Leaves VXPom at the largest multiple of 5 not above the width (64 gives
 						// 60). A new row starts when the column reaches this value, so marks go at
 						// 0, 5, … VXPom-5, and the second pixel stays at VXPom-4 or less.
-						for (VP = 0; VP <= Convert.ToDouble(Convert.ToString(picTest.Image.Width)); VP = Convert.ToInt32(VP + 5))
+						for (VP = 0; VP <= picTest.Image.Width; VP = VP + 5)
 						{
 							VXPom = VP;
 						}
@@ -961,7 +958,7 @@ namespace Picture_Filter
 						// per row, so rows 0 to 63 take 768 iterations. After that, the clamp
 						// below holds the row at Height-1 and the remaining iterations repaint
 						// that row. VYPom never exceeds W*H, which is the bar's Maximum.
-						for (VYPom = 0; VYPom <= Convert.ToDouble(Convert.ToString(picTest.Image.Width * picTest.Image.Height)); VYPom = VYPom + 1)
+						for (VYPom = 0; VYPom <= picTest.Image.Width * picTest.Image.Height; VYPom = VYPom + 1)
 						{
 							if (VXPom == VXPom2)
 							{
@@ -981,16 +978,15 @@ namespace Picture_Filter
 					}
                     if (chkHorizontalne.Checked == true)
                     {
-                        H = picTest.Image.Width * picTest.Image.Height;
                         if (string.Compare(cmbBrojPiksela.Text, "Automatski", false) == 0)
                         {
-                            HP = Convert.ToInt32(Math.Round(Convert.ToDouble(Convert.ToString(picTest.Image.Width)) / 5));
-                            PBar.Maximum = HP;
+                            HPiksPoRedu = Convert.ToInt32(Math.Round(picTest.Image.Width / 5.0));
+                            PBar.Maximum = HPiksPoRedu;
                             // HXPom becomes the largest multiple of 5 not above the height. In
                             // this pass HXPom2 is the y position and HXPom3 the column. Lines
                             // therefore run along rows 0, 5, … and are drawn one column at a time,
                             // two pixels tall.
-                            for (Hp = 0; Hp <= Convert.ToDouble(Convert.ToString(picTest.Image.Height)); Hp = Convert.ToInt32(Hp + 5))
+                            for (Hp = 0; Hp <= picTest.Image.Height; Hp = Hp + 5)
                             {
                                 HXPom = Hp;
                             }
@@ -999,7 +995,7 @@ namespace Picture_Filter
                             // boxes checked, horizontal lines are drawn on top of the vertical
                             // ones.
                             HBit = (Bitmap)picTest.Image;
-                            for (HYPom = 0; HYPom <= Convert.ToDouble(Convert.ToString(picTest.Image.Width * picTest.Image.Height)); HYPom = HYPom + 1)
+                            for (HYPom = 0; HYPom <= picTest.Image.Width * picTest.Image.Height; HYPom = HYPom + 1)
                             {
                                 if (HXPom == HXPom2)
                                 {
@@ -1025,17 +1021,16 @@ namespace Picture_Filter
                 {
                     if (chkVertikalne.Checked)
                     {
-                        Piksel = picTest.Image.Width * picTest.Image.Height;
-                        PiksPoRedu = Convert.ToInt32(Math.Round(Convert.ToDouble(Convert.ToString(picTest.Image.Width)) / Convert.ToDouble(cmbRazmak.Text)));
+                        PiksPoRedu = Convert.ToInt32(Math.Round(picTest.Image.Width / Convert.ToDouble(cmbRazmak.Text)));
                         PBar.Maximum = PiksPoRedu;
-                        for (VP = 0; VP <= Convert.ToDouble(Convert.ToString(picTest.Image.Width)); VP = Convert.ToInt32(VP + Convert.ToDouble(cmbRazmak.Text)))
+                        for (VP = 0; VP <= picTest.Image.Width; VP = Convert.ToInt32(VP + Convert.ToDouble(cmbRazmak.Text)))
                         {
                             VXPom = VP;
                         }
                         PBar.Value = 0;
                         PBar.Maximum = picTest.Image.Width * picTest.Image.Height;
                         VBit = (Bitmap)picTest.Image;
-                        for (VYPom = 0; VYPom <= Convert.ToDouble(Convert.ToString(picTest.Image.Width * picTest.Image.Height)); VYPom = VYPom + 1)
+                        for (VYPom = 0; VYPom <= picTest.Image.Width * picTest.Image.Height; VYPom = VYPom + 1)
                         {
                             if (VXPom == VXPom2)
                             {
@@ -1051,7 +1046,7 @@ namespace Picture_Filter
                             // number. With 64 columns and spacing 5 (VXPom 60, last stripe at 55),
                             // a width of 9 or more reaches column 64; SetPixel then throws and the
                             // catch shows its message.
-                            for (VYPom2 = 1; VYPom2 <= Convert.ToDouble(Convert.ToString(cmbBrojPiksela.Text)); VYPom2 = VYPom2 + 1)
+                            for (VYPom2 = 1; VYPom2 <= Convert.ToDouble(cmbBrojPiksela.Text); VYPom2 = VYPom2 + 1)
                             {
                                 VBit.SetPixel(VXPom2 + VYPom2, VXPom3, Color.FromArgb(TBarR.Value, TBarG.Value, TBarB.Value));
                             }
@@ -1069,15 +1064,15 @@ namespace Picture_Filter
                     }
                     if (chkHorizontalne.Checked == true)
                     {
-                        HP = Convert.ToInt32(Math.Round(Convert.ToDouble(Convert.ToString(picTest.Image.Width)) / Convert.ToDouble(cmbRazmak.Text)));
-                        PBar.Maximum = HP;
-                        for (Hp = 0; Hp <= Convert.ToDouble(Convert.ToString(picTest.Image.Height)); Hp = Convert.ToInt32(Hp + Convert.ToDouble(cmbRazmak.Text)))
+                        HPiksPoRedu = Convert.ToInt32(Math.Round(picTest.Image.Width / Convert.ToDouble(cmbRazmak.Text)));
+                        PBar.Maximum = HPiksPoRedu;
+                        for (Hp = 0; Hp <= picTest.Image.Height; Hp = Convert.ToInt32(Hp + Convert.ToDouble(cmbRazmak.Text)))
                         {
                             HXPom = Hp;
                         }
                         PBar.Maximum = picTest.Image.Width * picTest.Image.Height;
                         HBit = (Bitmap)picTest.Image;
-                        for (HYPom = 0; HYPom <= Convert.ToDouble(Convert.ToString(picTest.Image.Width * picTest.Image.Height)); HYPom = HYPom + 1)
+                        for (HYPom = 0; HYPom <= picTest.Image.Width * picTest.Image.Height; HYPom = HYPom + 1)
                         {
                             if (HXPom == HXPom2)
                             {
@@ -1090,11 +1085,11 @@ namespace Picture_Filter
                             }
                             // VXPom3 is reused here as the width counter. The vertical pass has
                             // finished by this point, so its row value is no longer needed.
-                            for (VXPom3 = 1; VXPom3 <= Convert.ToDouble(Convert.ToString(cmbBrojPiksela.Text)); VXPom3 = VXPom3 + 1)
+                            for (VXPom3 = 1; VXPom3 <= Convert.ToDouble(cmbBrojPiksela.Text); VXPom3 = VXPom3 + 1)
                             {
                                 HBit.SetPixel(HXPom3, HXPom2 + VXPom3, Color.FromArgb(TBarR.Value, TBarG.Value, TBarB.Value));
                             }
-                            HXPom2 = Convert.ToInt32(Convert.ToDouble(HXPom2 + Convert.ToDouble(cmbRazmak.Text)));
+                            HXPom2 = Convert.ToInt32(HXPom2 + Convert.ToDouble(cmbRazmak.Text));
                             // This is the same clamp as in the vertical pass. It keeps HXPom2
                             // landing exactly on HXPom for the == wrap test.
                             if (HXPom2 > HXPom)
@@ -1119,7 +1114,6 @@ namespace Picture_Filter
 		
 		private void btnOK_Click(Object sender, System.EventArgs e)
         {
-            int Piksel = default(int);
             int Provjereno = default(int);
             int PiksPoRedu = default(int);
             int VP = default(int);
@@ -1128,8 +1122,7 @@ namespace Picture_Filter
             int VYPom2 = default(int);
             int VXPom2 = default(int);
             int VXPom3 = default(int);
-            int H = default(int);
-            int HP = default(int);
+            int HPiksPoRedu = default(int);
             int Hp = default(int);
             int HXPom = default(int);
             int HYPom = default(int);
@@ -1144,17 +1137,15 @@ namespace Picture_Filter
                 {
                     if (chkVertikalne.Checked == true)
                     {
-                        Piksel = Module1.Slika.Width * Module1.Slika.Height;
-                        PiksPoRedu = Convert.ToInt32(Math.Round(Convert.ToDouble(Convert.ToString(Module1.Slika.Width)) / 5));
+                        PiksPoRedu = Convert.ToInt32(Math.Round(Module1.Slika.Width / 5.0));
                         PBar.Maximum = PiksPoRedu;
-                        for (VP = 0; VP <= Convert.ToDouble(Convert.ToString(Module1.Slika.Width)); VP = Convert.ToInt32(VP + 5))
+                        for (VP = 0; VP <= Module1.Slika.Width; VP = VP + 5)
                         {
                             VXPom = VP;
                         }
                         PBar.Value = 0;
                         PBar.Maximum = Module1.Slika.Width * Module1.Slika.Height;
-                        Module1.Slika = Module1.Slika;
-                        for (VYPom = 0; VYPom <= Convert.ToDouble(Convert.ToString(Module1.Slika.Width * Module1.Slika.Height)); VYPom = VYPom + 1)
+                        for (VYPom = 0; VYPom <= Module1.Slika.Width * Module1.Slika.Height; VYPom = VYPom + 1)
                         {
                             if (VXPom == VXPom2)
                             {
@@ -1173,21 +1164,19 @@ namespace Picture_Filter
                             VXPom2 = VXPom2 + 5;
                             PBar.Value = VYPom;
                         }
-                        Module1.Slika = Module1.Slika;
                     }
                     if (chkHorizontalne.Checked == true)
                     {
-                        H = Module1.Slika.Width * Module1.Slika.Height;
                         if (string.Compare(cmbBrojPiksela.Text, "Automatski", false) == 0)
                         {
-                            HP = Convert.ToInt32(Math.Round(Convert.ToDouble(Convert.ToString(Module1.Slika.Width)) / 5));
-                            PBar.Maximum = HP;
-                            for (Hp = 0; Hp <= Convert.ToDouble(Convert.ToString(Module1.Slika.Height)); Hp = Convert.ToInt32(Hp + 5))
+                            HPiksPoRedu = Convert.ToInt32(Math.Round(Module1.Slika.Width / 5.0));
+                            PBar.Maximum = HPiksPoRedu;
+                            for (Hp = 0; Hp <= Module1.Slika.Height; Hp = Hp + 5)
                             {
                                 HXPom = Hp;
                             }
                             PBar.Maximum = Module1.Slika.Width * Module1.Slika.Height;
-                            for (HYPom = 0; HYPom <= Convert.ToDouble(Convert.ToString(Module1.Slika.Width * Module1.Slika.Height)); HYPom = HYPom + 1)
+                            for (HYPom = 0; HYPom <= Module1.Slika.Width * Module1.Slika.Height; HYPom = HYPom + 1)
                             {
                                 if (HXPom == HXPom2)
                                 {
@@ -1211,17 +1200,15 @@ namespace Picture_Filter
                 {
                     if (chkVertikalne.Checked == true)
                     {
-                        Piksel = Module1.Slika.Width * Module1.Slika.Height;
-                        PiksPoRedu = Convert.ToInt32(Math.Round(Convert.ToDouble(Convert.ToString(Module1.Slika.Width)) / Convert.ToDouble(cmbRazmak.Text)));
+                        PiksPoRedu = Convert.ToInt32(Math.Round(Module1.Slika.Width / Convert.ToDouble(cmbRazmak.Text)));
                         PBar.Maximum = PiksPoRedu;
-                        for (VP = 0; VP <= Convert.ToDouble(Convert.ToString(Module1.Slika.Width)); VP = Convert.ToInt32(VP + Convert.ToDouble(cmbRazmak.Text)))
+                        for (VP = 0; VP <= Module1.Slika.Width; VP = Convert.ToInt32(VP + Convert.ToDouble(cmbRazmak.Text)))
                         {
                             VXPom = VP;
                         }
                         PBar.Value = 0;
                         PBar.Maximum = Module1.Slika.Width * Module1.Slika.Height;
-                        Module1.Slika = Module1.Slika;
-                        for (VYPom = 0; VYPom <= Convert.ToDouble(Convert.ToString(Module1.Slika.Width * Module1.Slika.Height)); VYPom = VYPom + 1)
+                        for (VYPom = 0; VYPom <= Module1.Slika.Width * Module1.Slika.Height; VYPom = VYPom + 1)
                         {
                             if (VXPom == VXPom2)
                             {
@@ -1233,7 +1220,7 @@ namespace Picture_Filter
                                 VXPom3 = Module1.Slika.Height - 1;
                             }
                             Provjereno = VYPom;
-                            for (VYPom2 = 1; VYPom2 <= Convert.ToDouble(Convert.ToString(cmbBrojPiksela.Text)); VYPom2 = VYPom2 + 1)
+                            for (VYPom2 = 1; VYPom2 <= Convert.ToDouble(cmbBrojPiksela.Text); VYPom2 = VYPom2 + 1)
                             {
                                 Module1.Slika.SetPixel(VXPom2 + VYPom2, VXPom3, Color.FromArgb(TBarR.Value, TBarG.Value, TBarB.Value));
                             }
@@ -1244,19 +1231,17 @@ namespace Picture_Filter
                             }
                             PBar.Value = VYPom;
                         }
-                        Module1.Slika = Module1.Slika;
                     }
                     if (chkHorizontalne.Checked == true)
                     {
-                        HP = Convert.ToInt32(Math.Round(Convert.ToDouble(Convert.ToString(Module1.Slika.Width)) / Convert.ToDouble(cmbRazmak.Text)));
-                        PBar.Maximum = HP;
-                        for (Hp = 0; Hp <= Convert.ToDouble(Convert.ToString(Module1.Slika.Height)); Hp = Convert.ToInt32(Hp + Convert.ToDouble(cmbRazmak.Text)))
+                        HPiksPoRedu = Convert.ToInt32(Math.Round(Module1.Slika.Width / Convert.ToDouble(cmbRazmak.Text)));
+                        PBar.Maximum = HPiksPoRedu;
+                        for (Hp = 0; Hp <= Module1.Slika.Height; Hp = Convert.ToInt32(Hp + Convert.ToDouble(cmbRazmak.Text)))
                         {
                             HXPom = Hp;
                         }
                         PBar.Maximum = Module1.Slika.Width * Module1.Slika.Height;
-                        Module1.Slika = Module1.Slika;
-                        for (HYPom = 0; HYPom <= Convert.ToDouble(Convert.ToString(Module1.Slika.Width * Module1.Slika.Height)); HYPom = HYPom + 1)
+                        for (HYPom = 0; HYPom <= Module1.Slika.Width * Module1.Slika.Height; HYPom = HYPom + 1)
                         {
                             if (HXPom == HXPom2)
                             {
@@ -1268,11 +1253,11 @@ namespace Picture_Filter
                                 HXPom3 = Module1.Slika.Width - 1;
                             }
                             Provjereno = HYPom;
-                            for (VXPom3 = 1; VXPom3 <= Convert.ToDouble(Convert.ToString(cmbBrojPiksela.Text)); VXPom3 = VXPom3 + 1)
+                            for (VXPom3 = 1; VXPom3 <= Convert.ToDouble(cmbBrojPiksela.Text); VXPom3 = VXPom3 + 1)
                             {
                                 Module1.Slika.SetPixel(HXPom3, HXPom2 + VXPom3, Color.FromArgb(TBarR.Value, TBarG.Value, TBarB.Value));
                             }
-                            HXPom2 = Convert.ToInt32(Math.Round(Convert.ToDouble(HXPom2 + Convert.ToDouble(cmbRazmak.Text))));
+                            HXPom2 = Convert.ToInt32(Math.Round(HXPom2 + Convert.ToDouble(cmbRazmak.Text)));
                             if (HXPom2 > HXPom)
                             {
                                 HXPom2 = HXPom;

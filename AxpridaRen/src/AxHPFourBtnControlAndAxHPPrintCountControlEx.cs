@@ -26,7 +26,7 @@ namespace AxpridaRen
         /// Holds the combined NavigationRequested handlers. The event accessors change it and
         /// RaiseOnNavigationRequested invokes it.
         /// </summary>
-        private _IHPFourBtnControlEvents_NavigationRequestedEventHandler am;
+        private _IHPFourBtnControlEvents_NavigationRequestedEventHandler navigationRequestedEventHandler;
 
         /// <summary>
         /// Uses the same CLSID as the class attribute. If one is changed without the other, the
@@ -357,7 +357,7 @@ namespace AxpridaRen
                     // Converts Color to the OLE 0x00BBGGRR form before passing it on. For example,
                     // Color.FromArgb(255, 0, 0) becomes 0x000000FF. The alpha channel is not
                     // carried across.
-                    this.ocx.BackGrdColor = ((uint)(GetOleColorFromColor(value)));
+                    this.ocx.BackGrdColor = GetOleColorFromColor(value);
                 }
             }
         }
@@ -384,7 +384,7 @@ namespace AxpridaRen
                 }
                 else
                 {
-                    this.ocx.ForeGrdColor = ((uint)(GetOleColorFromColor(value)));
+                    this.ocx.ForeGrdColor = GetOleColorFromColor(value);
                 }
             }
         }
@@ -402,14 +402,14 @@ namespace AxpridaRen
             {
                 // Delegate.Combine accepts a null current value, so the first handler needs no
                 // special case.
-                this.am = ((_IHPFourBtnControlEvents_NavigationRequestedEventHandler)(System.Delegate.Combine(this.am, value)));
+                this.navigationRequestedEventHandler = ((_IHPFourBtnControlEvents_NavigationRequestedEventHandler)(System.Delegate.Combine(this.navigationRequestedEventHandler, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
                 // Removing a handler that was never added leaves the delegate unchanged. Removing
                 // the last one sets it back to null.
-                this.am = ((_IHPFourBtnControlEvents_NavigationRequestedEventHandler)(System.Delegate.Remove(this.am, value)));
+                this.navigationRequestedEventHandler = ((_IHPFourBtnControlEvents_NavigationRequestedEventHandler)(System.Delegate.Remove(this.navigationRequestedEventHandler, value)));
             }
         }
 
@@ -528,11 +528,11 @@ namespace AxpridaRen
         /// </summary>
         internal short RaiseOnNavigationRequested(object sender, _IHPFourBtnControlEvents_NavigationRequestedEvent e)
         {
-            if ((this.am != null))
+            if ((this.navigationRequestedEventHandler != null))
             {
                 // With several handlers attached, a multicast delegate returns only the value of
                 // the last one invoked. The earlier handlers' return values are discarded.
-                return this.am(sender, e);
+                return this.navigationRequestedEventHandler(sender, e);
             }
             else
             {
@@ -583,8 +583,7 @@ namespace AxpridaRen
         public virtual short NavigationRequested(short navigationRequest)
         {
             _IHPFourBtnControlEvents_NavigationRequestedEvent e = new _IHPFourBtnControlEvents_NavigationRequestedEvent(navigationRequest);
-            short ao = this.parent.RaiseOnNavigationRequested(this.parent, e);
-            return ao;
+            return this.parent.RaiseOnNavigationRequested(this.parent, e);
         }
     }
 
@@ -602,7 +601,7 @@ namespace AxpridaRen
         private pridaRen.IHPPrintCountControlEx ocx;
         private AxHPPrintCountControlExEventMulticaster eventMulticaster;
         private ConnectionPointCookie cookie;
-        private _IHPPrintCountControlExEvents_CountchangedEventHandler an;
+        private _IHPPrintCountControlExEvents_CountchangedEventHandler countchangedEventHandler;
 
         public AxHPPrintCountControlEx() : 
                 base("6d476bbe-4051-426f-a99d-ffc046cb6c9c")
@@ -846,7 +845,7 @@ namespace AxpridaRen
         }
 
         /// <summary>
-        /// Handlers are stored in the private field an. The accessors below synchronise on this
+        /// Handlers are stored in the private field countchangedEventHandler. The accessors below synchronise on this
         /// instance in the same way as NavigationRequested.
         /// </summary>
         public event _IHPPrintCountControlExEvents_CountchangedEventHandler Countchanged
@@ -854,12 +853,12 @@ namespace AxpridaRen
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.an = ((_IHPPrintCountControlExEvents_CountchangedEventHandler)(System.Delegate.Combine(this.an, value)));
+                this.countchangedEventHandler = ((_IHPPrintCountControlExEvents_CountchangedEventHandler)(System.Delegate.Combine(this.countchangedEventHandler, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.an = ((_IHPPrintCountControlExEvents_CountchangedEventHandler)(System.Delegate.Remove(this.an, value)));
+                this.countchangedEventHandler = ((_IHPPrintCountControlExEvents_CountchangedEventHandler)(System.Delegate.Remove(this.countchangedEventHandler, value)));
             }
         }
 
@@ -933,9 +932,9 @@ namespace AxpridaRen
         /// </summary>
         internal void RaiseOnCountchanged(object sender, _IHPPrintCountControlExEvents_CountchangedEvent e)
         {
-            if ((this.an != null))
+            if ((this.countchangedEventHandler != null))
             {
-                this.an(sender, e);
+                this.countchangedEventHandler(sender, e);
             }
         }
     }

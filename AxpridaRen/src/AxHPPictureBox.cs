@@ -36,68 +36,68 @@ namespace AxpridaRen {
         /// <summary>
         /// All Events are invoked from not UI Thread!!! If you subscribe an event handler, InvokeRequired should be true before you modify UI of any controls on your form. Note: RightMouseDownEvent (can use Form.MouseDown for similar function) 
         /// </summary>
-        private _IHPPictureBoxEvents_RightMouseDownEventEventHandler _IHPPictureBoxEvents_RightMouseDownEventEvent;
+        private _IHPPictureBoxEvents_RightMouseDownEventEventHandler rightMouseDownEventHandler;
         
         /// <summary>
         /// All Events are invoked from not UI Thread!!! If you subscribe an event handler, InvokeRequired should be true before you modify UI of any controls on your form. Note: LeftMouseDownEvent (can use Form.MouseDown for similar function)
         /// </summary>
-        private _IHPPictureBoxEvents_LeftMouseDownEventEventHandler _IHPPictureBoxEvents_LeftMouseDownEventEvent;
+        private _IHPPictureBoxEvents_LeftMouseDownEventEventHandler leftMouseDownEventHandler;
         
         /// <summary>
         /// All Events are invoked from not UI Thread!!! If you subscribe an event handler, InvokeRequired should be true before you modify UI of any controls on your form. Note: OutOfMemoryEvent
         /// </summary>
-        private System.EventHandler _IHPPictureBoxEvents_OutOfMemoryEventEvent;
+        private System.EventHandler outOfMemoryEventHandler;
         
         /// <summary>
         /// All Events are invoked from not UI Thread!!! If you subscribe an event handler, InvokeRequired should be true before you modify UI of any controls on your form. Note: MouseLeaveEvent (can use Form.MouseLeave for similar function)
         /// </summary>
-        private System.EventHandler _IHPPictureBoxEvents_MouseLeaveEventEvent;
+        private System.EventHandler mouseLeaveEventHandler;
         
         /// <summary>
         /// All Events are invoked from not UI Thread!!! If you subscribe an event handler, InvokeRequired should be true before you modify UI of any controls on your form. Note:  
         /// ResizeEvent (can use Form.Resize for similar function)
         /// </summary>
-        private _IHPPictureBoxEvents_ResizeEventEventHandler _IHPPictureBoxEvents_ResizeEventEvent;
+        private _IHPPictureBoxEvents_ResizeEventEventHandler resizeEventHandler;
         
         /// <summary>
         /// All Events are invoked from not UI Thread!!! If you subscribe an event handler, InvokeRequired should be true before you modify UI of any controls on your form. Note: ZoomChangedEvent
         /// </summary>
-        private System.EventHandler _IHPPictureBoxEvents_ZoomChangedEventEvent;
+        private System.EventHandler zoomChangedEventHandler;
         
         /// <summary>
         /// All Events are invoked from not UI Thread!!! If you subscribe an event handler, InvokeRequired should be true before you modify UI of any controls on your form. Note: ScrollChangedEvent
         /// </summary>
-        private _IHPPictureBoxEvents_ScrollChangedEventEventHandler _IHPPictureBoxEvents_ScrollChangedEventEvent;
+        private _IHPPictureBoxEvents_ScrollChangedEventEventHandler scrollChangedEventHandler;
         
         /// <summary>
         /// All Events are invoked from not UI Thread!!! If you subscribe an event handler, InvokeRequired should be true before you modify UI of any controls on your form. Note: RightMouseClickOnOverlaidButtonEvent
         /// </summary>
-        private _IHPPictureBoxEvents_RightMouseClickOnOverlaidButtonEventEventHandler _IHPPictureBoxEvents_RightMouseClickOnOverlaidButtonEventEvent;
+        private _IHPPictureBoxEvents_RightMouseClickOnOverlaidButtonEventEventHandler rightMouseClickOnOverlaidButtonEventHandler;
         
         /// <summary>
         /// All Events are invoked from not UI Thread!!! If you subscribe an event handler, InvokeRequired should be true before you modify UI of any controls on your form. Note: RightMouseClickEvent
         /// </summary>
-        private _IHPPictureBoxEvents_RightMouseClickEventEventHandler _IHPPictureBoxEvents_RightMouseClickEventEvent;
+        private _IHPPictureBoxEvents_RightMouseClickEventEventHandler rightMouseClickEventHandler;
         
         /// <summary>
         /// All Events are invoked from not UI Thread!!! If you subscribe an event handler, InvokeRequired should be true before you modify UI of any controls on your form. Note: LeftMouseClickOnOverlaidButtonEvent
         /// </summary>
-        private _IHPPictureBoxEvents_LeftMouseClickOnOverlaidButtonEventEventHandler _IHPPictureBoxEvents_LeftMouseClickOnOverlaidButtonEventEvent;
+        private _IHPPictureBoxEvents_LeftMouseClickOnOverlaidButtonEventEventHandler leftMouseClickOnOverlaidButtonEventHandler;
         
         /// <summary>
         /// All Events are invoked from not UI Thread!!! If you subscribe an event handler, InvokeRequired should be true before you modify UI of any controls on your form. Note: LeftMouseClickEvent
         /// </summary>
-        private _IHPPictureBoxEvents_LeftMouseClickEventEventHandler _IHPPictureBoxEvents_LeftMouseClickEventEvent;
+        private _IHPPictureBoxEvents_LeftMouseClickEventEventHandler leftMouseClickEventHandler;
         
         /// <summary>
         /// All Events are invoked from not UI Thread!!! If you subscribe an event handler, InvokeRequired should be true before you modify UI of any controls on your form. Note: MouseMoveOnOverlaidButtonEvent
         /// </summary>
-        private _IHPPictureBoxEvents_MouseMoveOnOverlaidButtonEventEventHandler _IHPPictureBoxEvents_MouseMoveOnOverlaidButtonEventEvent;
+        private _IHPPictureBoxEvents_MouseMoveOnOverlaidButtonEventEventHandler mouseMoveOnOverlaidButtonEventHandler;
         
         /// <summary>
         /// All Events are invoked from not UI Thread!!! If you subscribe an event handler, InvokeRequired should be true before you modify UI of any controls on your form. Note: MouseMoveEvent (can use Form.MouseMove for similar function)
         /// </summary>
-        private _IHPPictureBoxEvents_MouseMoveEventEventHandler _IHPPictureBoxEvents_MouseMoveEventEvent;
+        private _IHPPictureBoxEvents_MouseMoveEventEventHandler mouseMoveEventHandler;
         
         /// <summary>
         /// The string passed to the base constructor must match the ClsidAttribute on the class,
@@ -286,13 +286,13 @@ namespace AxpridaRen {
             add {
                 // Delegate.Combine returns a new delegate, so a Raise method already running keeps
                 // the invocation list it started with.
-                this._IHPPictureBoxEvents_RightMouseDownEventEvent = ((_IHPPictureBoxEvents_RightMouseDownEventEventHandler)(System.Delegate.Combine(this._IHPPictureBoxEvents_RightMouseDownEventEvent, value)));
+                this.rightMouseDownEventHandler = ((_IHPPictureBoxEvents_RightMouseDownEventEventHandler)(System.Delegate.Combine(this.rightMouseDownEventHandler, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
                 // Delegate.Remove returns null when the last handler is removed, which the Raise
                 // methods test for.
-                this._IHPPictureBoxEvents_RightMouseDownEventEvent = ((_IHPPictureBoxEvents_RightMouseDownEventEventHandler)(System.Delegate.Remove(this._IHPPictureBoxEvents_RightMouseDownEventEvent, value)));
+                this.rightMouseDownEventHandler = ((_IHPPictureBoxEvents_RightMouseDownEventEventHandler)(System.Delegate.Remove(this.rightMouseDownEventHandler, value)));
             }
         }
         
@@ -304,13 +304,13 @@ namespace AxpridaRen {
             add {
                 // Combine builds a new delegate instead of changing the existing one. A concurrent
                 // Raise call keeps iterating its own copy.
-                this._IHPPictureBoxEvents_LeftMouseDownEventEvent = ((_IHPPictureBoxEvents_LeftMouseDownEventEventHandler)(System.Delegate.Combine(this._IHPPictureBoxEvents_LeftMouseDownEventEvent, value)));
+                this.leftMouseDownEventHandler = ((_IHPPictureBoxEvents_LeftMouseDownEventEventHandler)(System.Delegate.Combine(this.leftMouseDownEventHandler, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
                 // Removing a handler that was never added leaves the list unchanged and does not
                 // throw.
-                this._IHPPictureBoxEvents_LeftMouseDownEventEvent = ((_IHPPictureBoxEvents_LeftMouseDownEventEventHandler)(System.Delegate.Remove(this._IHPPictureBoxEvents_LeftMouseDownEventEvent, value)));
+                this.leftMouseDownEventHandler = ((_IHPPictureBoxEvents_LeftMouseDownEventEventHandler)(System.Delegate.Remove(this.leftMouseDownEventHandler, value)));
             }
         }
         
@@ -322,11 +322,11 @@ namespace AxpridaRen {
             add {
                 // Same locking pattern as the other event accessors. Handlers run on the thread
                 // the control raises from, so UI work must be marshalled with Invoke.
-                this._IHPPictureBoxEvents_OutOfMemoryEventEvent = ((System.EventHandler)(System.Delegate.Combine(this._IHPPictureBoxEvents_OutOfMemoryEventEvent, value)));
+                this.outOfMemoryEventHandler = ((System.EventHandler)(System.Delegate.Combine(this.outOfMemoryEventHandler, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this._IHPPictureBoxEvents_OutOfMemoryEventEvent = ((System.EventHandler)(System.Delegate.Remove(this._IHPPictureBoxEvents_OutOfMemoryEventEvent, value)));
+                this.outOfMemoryEventHandler = ((System.EventHandler)(System.Delegate.Remove(this.outOfMemoryEventHandler, value)));
             }
         }
         
@@ -337,11 +337,11 @@ namespace AxpridaRen {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
                 // Same synchronized combine as the other accessors.
-                this._IHPPictureBoxEvents_MouseLeaveEventEvent = ((System.EventHandler)(System.Delegate.Combine(this._IHPPictureBoxEvents_MouseLeaveEventEvent, value)));
+                this.mouseLeaveEventHandler = ((System.EventHandler)(System.Delegate.Combine(this.mouseLeaveEventHandler, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this._IHPPictureBoxEvents_MouseLeaveEventEvent = ((System.EventHandler)(System.Delegate.Remove(this._IHPPictureBoxEvents_MouseLeaveEventEvent, value)));
+                this.mouseLeaveEventHandler = ((System.EventHandler)(System.Delegate.Remove(this.mouseLeaveEventHandler, value)));
             }
         }
         
@@ -353,11 +353,11 @@ namespace AxpridaRen {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
                 // Same synchronized combine as the other accessors.
-                this._IHPPictureBoxEvents_ResizeEventEvent = ((_IHPPictureBoxEvents_ResizeEventEventHandler)(System.Delegate.Combine(this._IHPPictureBoxEvents_ResizeEventEvent, value)));
+                this.resizeEventHandler = ((_IHPPictureBoxEvents_ResizeEventEventHandler)(System.Delegate.Combine(this.resizeEventHandler, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this._IHPPictureBoxEvents_ResizeEventEvent = ((_IHPPictureBoxEvents_ResizeEventEventHandler)(System.Delegate.Remove(this._IHPPictureBoxEvents_ResizeEventEvent, value)));
+                this.resizeEventHandler = ((_IHPPictureBoxEvents_ResizeEventEventHandler)(System.Delegate.Remove(this.resizeEventHandler, value)));
             }
         }
         
@@ -369,11 +369,11 @@ namespace AxpridaRen {
             add {
                 // ZoomChangedEvent carries empty EventArgs. Handlers must read the Zoom property
                 // to get the new value.
-                this._IHPPictureBoxEvents_ZoomChangedEventEvent = ((System.EventHandler)(System.Delegate.Combine(this._IHPPictureBoxEvents_ZoomChangedEventEvent, value)));
+                this.zoomChangedEventHandler = ((System.EventHandler)(System.Delegate.Combine(this.zoomChangedEventHandler, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this._IHPPictureBoxEvents_ZoomChangedEventEvent = ((System.EventHandler)(System.Delegate.Remove(this._IHPPictureBoxEvents_ZoomChangedEventEvent, value)));
+                this.zoomChangedEventHandler = ((System.EventHandler)(System.Delegate.Remove(this.zoomChangedEventHandler, value)));
             }
         }
         
@@ -384,11 +384,11 @@ namespace AxpridaRen {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
                 // Same synchronized combine as the other accessors.
-                this._IHPPictureBoxEvents_ScrollChangedEventEvent = ((_IHPPictureBoxEvents_ScrollChangedEventEventHandler)(System.Delegate.Combine(this._IHPPictureBoxEvents_ScrollChangedEventEvent, value)));
+                this.scrollChangedEventHandler = ((_IHPPictureBoxEvents_ScrollChangedEventEventHandler)(System.Delegate.Combine(this.scrollChangedEventHandler, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this._IHPPictureBoxEvents_ScrollChangedEventEvent = ((_IHPPictureBoxEvents_ScrollChangedEventEventHandler)(System.Delegate.Remove(this._IHPPictureBoxEvents_ScrollChangedEventEvent, value)));
+                this.scrollChangedEventHandler = ((_IHPPictureBoxEvents_ScrollChangedEventEventHandler)(System.Delegate.Remove(this.scrollChangedEventHandler, value)));
             }
         }
         
@@ -399,11 +399,11 @@ namespace AxpridaRen {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
                 // Same synchronized combine as the other accessors.
-                this._IHPPictureBoxEvents_RightMouseClickOnOverlaidButtonEventEvent = ((_IHPPictureBoxEvents_RightMouseClickOnOverlaidButtonEventEventHandler)(System.Delegate.Combine(this._IHPPictureBoxEvents_RightMouseClickOnOverlaidButtonEventEvent, value)));
+                this.rightMouseClickOnOverlaidButtonEventHandler = ((_IHPPictureBoxEvents_RightMouseClickOnOverlaidButtonEventEventHandler)(System.Delegate.Combine(this.rightMouseClickOnOverlaidButtonEventHandler, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this._IHPPictureBoxEvents_RightMouseClickOnOverlaidButtonEventEvent = ((_IHPPictureBoxEvents_RightMouseClickOnOverlaidButtonEventEventHandler)(System.Delegate.Remove(this._IHPPictureBoxEvents_RightMouseClickOnOverlaidButtonEventEvent, value)));
+                this.rightMouseClickOnOverlaidButtonEventHandler = ((_IHPPictureBoxEvents_RightMouseClickOnOverlaidButtonEventEventHandler)(System.Delegate.Remove(this.rightMouseClickOnOverlaidButtonEventHandler, value)));
             }
         }
         
@@ -414,11 +414,11 @@ namespace AxpridaRen {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
                 // Same synchronized combine as the other accessors.
-                this._IHPPictureBoxEvents_RightMouseClickEventEvent = ((_IHPPictureBoxEvents_RightMouseClickEventEventHandler)(System.Delegate.Combine(this._IHPPictureBoxEvents_RightMouseClickEventEvent, value)));
+                this.rightMouseClickEventHandler = ((_IHPPictureBoxEvents_RightMouseClickEventEventHandler)(System.Delegate.Combine(this.rightMouseClickEventHandler, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this._IHPPictureBoxEvents_RightMouseClickEventEvent = ((_IHPPictureBoxEvents_RightMouseClickEventEventHandler)(System.Delegate.Remove(this._IHPPictureBoxEvents_RightMouseClickEventEvent, value)));
+                this.rightMouseClickEventHandler = ((_IHPPictureBoxEvents_RightMouseClickEventEventHandler)(System.Delegate.Remove(this.rightMouseClickEventHandler, value)));
             }
         }
         
@@ -429,11 +429,11 @@ namespace AxpridaRen {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
                 // Same synchronized combine as the other accessors.
-                this._IHPPictureBoxEvents_LeftMouseClickOnOverlaidButtonEventEvent = ((_IHPPictureBoxEvents_LeftMouseClickOnOverlaidButtonEventEventHandler)(System.Delegate.Combine(this._IHPPictureBoxEvents_LeftMouseClickOnOverlaidButtonEventEvent, value)));
+                this.leftMouseClickOnOverlaidButtonEventHandler = ((_IHPPictureBoxEvents_LeftMouseClickOnOverlaidButtonEventEventHandler)(System.Delegate.Combine(this.leftMouseClickOnOverlaidButtonEventHandler, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this._IHPPictureBoxEvents_LeftMouseClickOnOverlaidButtonEventEvent = ((_IHPPictureBoxEvents_LeftMouseClickOnOverlaidButtonEventEventHandler)(System.Delegate.Remove(this._IHPPictureBoxEvents_LeftMouseClickOnOverlaidButtonEventEvent, value)));
+                this.leftMouseClickOnOverlaidButtonEventHandler = ((_IHPPictureBoxEvents_LeftMouseClickOnOverlaidButtonEventEventHandler)(System.Delegate.Remove(this.leftMouseClickOnOverlaidButtonEventHandler, value)));
             }
         }
         
@@ -444,11 +444,11 @@ namespace AxpridaRen {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
                 // Same synchronized combine as the other accessors.
-                this._IHPPictureBoxEvents_LeftMouseClickEventEvent = ((_IHPPictureBoxEvents_LeftMouseClickEventEventHandler)(System.Delegate.Combine(this._IHPPictureBoxEvents_LeftMouseClickEventEvent, value)));
+                this.leftMouseClickEventHandler = ((_IHPPictureBoxEvents_LeftMouseClickEventEventHandler)(System.Delegate.Combine(this.leftMouseClickEventHandler, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this._IHPPictureBoxEvents_LeftMouseClickEventEvent = ((_IHPPictureBoxEvents_LeftMouseClickEventEventHandler)(System.Delegate.Remove(this._IHPPictureBoxEvents_LeftMouseClickEventEvent, value)));
+                this.leftMouseClickEventHandler = ((_IHPPictureBoxEvents_LeftMouseClickEventEventHandler)(System.Delegate.Remove(this.leftMouseClickEventHandler, value)));
             }
         }
         
@@ -459,11 +459,11 @@ namespace AxpridaRen {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
                 // Same synchronized combine as the other accessors.
-                this._IHPPictureBoxEvents_MouseMoveOnOverlaidButtonEventEvent = ((_IHPPictureBoxEvents_MouseMoveOnOverlaidButtonEventEventHandler)(System.Delegate.Combine(this._IHPPictureBoxEvents_MouseMoveOnOverlaidButtonEventEvent, value)));
+                this.mouseMoveOnOverlaidButtonEventHandler = ((_IHPPictureBoxEvents_MouseMoveOnOverlaidButtonEventEventHandler)(System.Delegate.Combine(this.mouseMoveOnOverlaidButtonEventHandler, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this._IHPPictureBoxEvents_MouseMoveOnOverlaidButtonEventEvent = ((_IHPPictureBoxEvents_MouseMoveOnOverlaidButtonEventEventHandler)(System.Delegate.Remove(this._IHPPictureBoxEvents_MouseMoveOnOverlaidButtonEventEvent, value)));
+                this.mouseMoveOnOverlaidButtonEventHandler = ((_IHPPictureBoxEvents_MouseMoveOnOverlaidButtonEventEventHandler)(System.Delegate.Remove(this.mouseMoveOnOverlaidButtonEventHandler, value)));
             }
         }
         
@@ -474,11 +474,11 @@ namespace AxpridaRen {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add {
                 // Same synchronized combine as the other accessors.
-                this._IHPPictureBoxEvents_MouseMoveEventEvent = ((_IHPPictureBoxEvents_MouseMoveEventEventHandler)(System.Delegate.Combine(this._IHPPictureBoxEvents_MouseMoveEventEvent, value)));
+                this.mouseMoveEventHandler = ((_IHPPictureBoxEvents_MouseMoveEventEventHandler)(System.Delegate.Combine(this.mouseMoveEventHandler, value)));
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove {
-                this._IHPPictureBoxEvents_MouseMoveEventEvent = ((_IHPPictureBoxEvents_MouseMoveEventEventHandler)(System.Delegate.Remove(this._IHPPictureBoxEvents_MouseMoveEventEvent, value)));
+                this.mouseMoveEventHandler = ((_IHPPictureBoxEvents_MouseMoveEventEventHandler)(System.Delegate.Remove(this.mouseMoveEventHandler, value)));
             }
         }
         
@@ -849,14 +849,14 @@ namespace AxpridaRen {
         /// null. The same applies to every Raise method below.
         /// </summary>
         internal void RaiseOnRightMouseDownEvent(object sender, _IHPPictureBoxEvents_RightMouseDownEventEvent e) {
-            if ((this._IHPPictureBoxEvents_RightMouseDownEventEvent != null)) {
-                this._IHPPictureBoxEvents_RightMouseDownEventEvent(sender, e);
+            if ((this.rightMouseDownEventHandler != null)) {
+                this.rightMouseDownEventHandler(sender, e);
             }
         }
         
         internal void RaiseOnLeftMouseDownEvent(object sender, _IHPPictureBoxEvents_LeftMouseDownEventEvent e) {
-            if ((this._IHPPictureBoxEvents_LeftMouseDownEventEvent != null)) {
-                this._IHPPictureBoxEvents_LeftMouseDownEventEvent(sender, e);
+            if ((this.leftMouseDownEventHandler != null)) {
+                this.leftMouseDownEventHandler(sender, e);
             }
         }
         
@@ -864,14 +864,14 @@ namespace AxpridaRen {
         /// Passed on with empty EventArgs. Subscribers get no detail about the failed allocation.
         /// </summary>
         internal void RaiseOnOutOfMemoryEvent(object sender, System.EventArgs e) {
-            if ((this._IHPPictureBoxEvents_OutOfMemoryEventEvent != null)) {
-                this._IHPPictureBoxEvents_OutOfMemoryEventEvent(sender, e);
+            if ((this.outOfMemoryEventHandler != null)) {
+                this.outOfMemoryEventHandler(sender, e);
             }
         }
         
         internal void RaiseOnMouseLeaveEvent(object sender, System.EventArgs e) {
-            if ((this._IHPPictureBoxEvents_MouseLeaveEventEvent != null)) {
-                this._IHPPictureBoxEvents_MouseLeaveEventEvent(sender, e);
+            if ((this.mouseLeaveEventHandler != null)) {
+                this.mouseLeaveEventHandler(sender, e);
             }
         }
         
@@ -879,14 +879,14 @@ namespace AxpridaRen {
         /// Carries position and size in four separate fields.
         /// </summary>
         internal void RaiseOnResizeEvent(object sender, _IHPPictureBoxEvents_ResizeEventEvent e) {
-            if ((this._IHPPictureBoxEvents_ResizeEventEvent != null)) {
-                this._IHPPictureBoxEvents_ResizeEventEvent(sender, e);
+            if ((this.resizeEventHandler != null)) {
+                this.resizeEventHandler(sender, e);
             }
         }
         
         internal void RaiseOnZoomChangedEvent(object sender, System.EventArgs e) {
-            if ((this._IHPPictureBoxEvents_ZoomChangedEventEvent != null)) {
-                this._IHPPictureBoxEvents_ZoomChangedEventEvent(sender, e);
+            if ((this.zoomChangedEventHandler != null)) {
+                this.zoomChangedEventHandler(sender, e);
             }
         }
         
@@ -894,8 +894,8 @@ namespace AxpridaRen {
         /// vbHorz tells which scroll bar moved, and lScrollPos is the new position on that bar.
         /// </summary>
         internal void RaiseOnScrollChangedEvent(object sender, _IHPPictureBoxEvents_ScrollChangedEventEvent e) {
-            if ((this._IHPPictureBoxEvents_ScrollChangedEventEvent != null)) {
-                this._IHPPictureBoxEvents_ScrollChangedEventEvent(sender, e);
+            if ((this.scrollChangedEventHandler != null)) {
+                this.scrollChangedEventHandler(sender, e);
             }
         }
         
@@ -904,32 +904,32 @@ namespace AxpridaRen {
         /// button.
         /// </summary>
         internal void RaiseOnRightMouseClickOnOverlaidButtonEvent(object sender, _IHPPictureBoxEvents_RightMouseClickOnOverlaidButtonEventEvent e) {
-            if ((this._IHPPictureBoxEvents_RightMouseClickOnOverlaidButtonEventEvent != null)) {
-                this._IHPPictureBoxEvents_RightMouseClickOnOverlaidButtonEventEvent(sender, e);
+            if ((this.rightMouseClickOnOverlaidButtonEventHandler != null)) {
+                this.rightMouseClickOnOverlaidButtonEventHandler(sender, e);
             }
         }
         
         internal void RaiseOnRightMouseClickEvent(object sender, _IHPPictureBoxEvents_RightMouseClickEventEvent e) {
-            if ((this._IHPPictureBoxEvents_RightMouseClickEventEvent != null)) {
-                this._IHPPictureBoxEvents_RightMouseClickEventEvent(sender, e);
+            if ((this.rightMouseClickEventHandler != null)) {
+                this.rightMouseClickEventHandler(sender, e);
             }
         }
         
         internal void RaiseOnLeftMouseClickOnOverlaidButtonEvent(object sender, _IHPPictureBoxEvents_LeftMouseClickOnOverlaidButtonEventEvent e) {
-            if ((this._IHPPictureBoxEvents_LeftMouseClickOnOverlaidButtonEventEvent != null)) {
-                this._IHPPictureBoxEvents_LeftMouseClickOnOverlaidButtonEventEvent(sender, e);
+            if ((this.leftMouseClickOnOverlaidButtonEventHandler != null)) {
+                this.leftMouseClickOnOverlaidButtonEventHandler(sender, e);
             }
         }
         
         internal void RaiseOnLeftMouseClickEvent(object sender, _IHPPictureBoxEvents_LeftMouseClickEventEvent e) {
-            if ((this._IHPPictureBoxEvents_LeftMouseClickEventEvent != null)) {
-                this._IHPPictureBoxEvents_LeftMouseClickEventEvent(sender, e);
+            if ((this.leftMouseClickEventHandler != null)) {
+                this.leftMouseClickEventHandler(sender, e);
             }
         }
         
         internal void RaiseOnMouseMoveOnOverlaidButtonEvent(object sender, _IHPPictureBoxEvents_MouseMoveOnOverlaidButtonEventEvent e) {
-            if ((this._IHPPictureBoxEvents_MouseMoveOnOverlaidButtonEventEvent != null)) {
-                this._IHPPictureBoxEvents_MouseMoveOnOverlaidButtonEventEvent(sender, e);
+            if ((this.mouseMoveOnOverlaidButtonEventHandler != null)) {
+                this.mouseMoveOnOverlaidButtonEventHandler(sender, e);
             }
         }
         
@@ -937,8 +937,8 @@ namespace AxpridaRen {
         /// ulAction is passed through raw. Its meaning is defined by the control.
         /// </summary>
         internal void RaiseOnMouseMoveEvent(object sender, _IHPPictureBoxEvents_MouseMoveEventEvent e) {
-            if ((this._IHPPictureBoxEvents_MouseMoveEventEvent != null)) {
-                this._IHPPictureBoxEvents_MouseMoveEventEvent(sender, e);
+            if ((this.mouseMoveEventHandler != null)) {
+                this.mouseMoveEventHandler(sender, e);
             }
         }
     }

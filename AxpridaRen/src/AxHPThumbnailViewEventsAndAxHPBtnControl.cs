@@ -215,7 +215,7 @@ namespace AxpridaRen {
                 if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("NormalImage", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                ocx.NormalImage = (object)value;
+                ocx.NormalImage = value;
             }
         }
 
@@ -233,7 +233,7 @@ namespace AxpridaRen {
                 if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("MouseOverImage", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                ocx.MouseOverImage = (object)value;
+                ocx.MouseOverImage = value;
             }
         }
 
@@ -251,7 +251,7 @@ namespace AxpridaRen {
                 if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("MouseDownImage", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                ocx.MouseDownImage = (object)value;
+                ocx.MouseDownImage = value;
             }
         }
 
@@ -269,7 +269,7 @@ namespace AxpridaRen {
                 if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("DisabledImage", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                ocx.DisabledImage = (object)value;
+                ocx.DisabledImage = value;
             }
         }
 
@@ -292,7 +292,7 @@ namespace AxpridaRen {
                 if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("NormalRightEndCapImage", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                ocx.NormalRightEndCapImage = (object)value;
+                ocx.NormalRightEndCapImage = value;
             }
         }
 
@@ -310,7 +310,7 @@ namespace AxpridaRen {
                 if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("MouseOverRightEndCapImage", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                ocx.MouseOverRightEndCapImage = (object)value;
+                ocx.MouseOverRightEndCapImage = value;
             }
         }
 
@@ -328,7 +328,7 @@ namespace AxpridaRen {
                 if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("MouseDownRightEndCapImage", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                ocx.MouseDownRightEndCapImage = (object)value;
+                ocx.MouseDownRightEndCapImage = value;
             }
         }
 
@@ -346,7 +346,7 @@ namespace AxpridaRen {
                 if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("DisabledRightEndCapImage", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                ocx.DisabledRightEndCapImage = (object)value;
+                ocx.DisabledRightEndCapImage = value;
             }
         }
 
@@ -364,7 +364,7 @@ namespace AxpridaRen {
                 if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("DisabledLeftEndCapImage", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                ocx.DisabledLeftEndCapImage = (object)value;
+                ocx.DisabledLeftEndCapImage = value;
             }
         }
 
@@ -382,7 +382,7 @@ namespace AxpridaRen {
                 if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("NormalLeftEndCapImage", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                ocx.NormalLeftEndCapImage = (object)value;
+                ocx.NormalLeftEndCapImage = value;
             }
         }
 
@@ -400,7 +400,7 @@ namespace AxpridaRen {
                 if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("MouseOverLeftEndCapImage", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                ocx.MouseOverLeftEndCapImage = (object)value;
+                ocx.MouseOverLeftEndCapImage = value;
             }
         }
 
@@ -418,7 +418,7 @@ namespace AxpridaRen {
                 if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("MouseDownLeftEndCapImage", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                ocx.MouseDownLeftEndCapImage = (object)value;
+                ocx.MouseDownLeftEndCapImage = value;
             }
         }
 
@@ -436,7 +436,7 @@ namespace AxpridaRen {
                 if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("toolTip", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                ocx.toolTip = (string)value;
+                ocx.toolTip = value;
             }
         }
 
@@ -508,7 +508,7 @@ namespace AxpridaRen {
                 if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("EnableButton", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                ocx.EnableButton = (int)value;
+                ocx.EnableButton = value;
             }
         }
 
@@ -542,7 +542,7 @@ namespace AxpridaRen {
                 if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("FocusRectforShaded", AxHost.ActiveXInvokeKind.PropertySet);
                 }
-                ocx.FocusRectforShaded = (int)value;
+                ocx.FocusRectforShaded = value;
             }
         }
 

@@ -39,7 +39,7 @@ namespace pridaRen
 	/// Dispatch event interface: handlers are called by DispId, so the numbers must stay as
 	/// declared; DispId 4 is not used here.
 	/// </summary>
-	[Guid("F4B21215-C3BF-4DCF-BEDE-13A8A698AD55"), TypeLibType(4096)]
+	[Guid("F4B21215-C3BF-4DCF-BEDE-13A8A698AD55"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface _IHPActivePreviewEvents
 	{

@@ -33,7 +33,7 @@ namespace pridaRen {
             // from a string.
             Guid IID = new Guid(new byte[] { 39, 44, 34, 182, 70, 140, 16, 68, 185, 22, 250, 30, 77, 100, 200, 121 }); 
             m_ConnectionPointContainer.FindConnectionPoint(ref IID, out pCP); 
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP)); 
+            m_ConnectionPoint = pCP; 
             m_aEventSinkHelpers = new System.Collections.ArrayList(); 
         } 
         /// <summary>
@@ -268,7 +268,7 @@ namespace pridaRen {
     /// COM class for the button control; ComSourceInterfaces ties its .NET events to the
     /// _IHPBtnControlEvents sink.
     /// </summary>
-    [ComImport, Guid("C8627ED5-1DA5-4E76-879A-6782A8676218"), ClassInterfaceAttribute(ClassInterfaceType.None), ComSourceInterfaces(typeof(_IHPBtnControlEvents)), TypeLibType((System.Int16)2)] 
+    [ComImport, Guid("C8627ED5-1DA5-4E76-879A-6782A8676218"), ClassInterfaceAttribute(ClassInterfaceType.None), ComSourceInterfaces(typeof(_IHPBtnControlEvents)), TypeLibType(TypeLibTypeFlags.FCanCreate)] 
     public class HPBtnControlClass : IHPBtnControl, HPBtnControl, _IHPBtnControlEvents_Event { 
         /// <summary>
         /// Called by dispatch ID 18 and carried out inside the control.
@@ -344,7 +344,7 @@ namespace pridaRen {
     /// COM class for the four-way navigation control; the navigation calls move through pages
     /// inside the control.
     /// </summary>
-    [ComImport, Guid("97C13CEC-FC07-4F36-9056-782535E83902"), ClassInterfaceAttribute(ClassInterfaceType.None), ComSourceInterfaces(typeof(_IHPFourBtnControlEvents)), TypeLibType((System.Int16)2)] 
+    [ComImport, Guid("97C13CEC-FC07-4F36-9056-782535E83902"), ClassInterfaceAttribute(ClassInterfaceType.None), ComSourceInterfaces(typeof(_IHPFourBtnControlEvents)), TypeLibType(TypeLibTypeFlags.FCanCreate)] 
     public class HPFourBtnControlClass : IHPFourBtnControl, HPFourBtnControl, _IHPFourBtnControlEvents_Event { 
         [DispId(11)] 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -391,7 +391,7 @@ namespace pridaRen {
     /// COM class for the page-layout preview; it also exposes the layout XML through
     /// IHPPageLayoutXML.
     /// </summary>
-    [ComImport, Guid("C5FD31BF-4606-41C5-A948-CE4461B46F99"), ClassInterfaceAttribute(ClassInterfaceType.None), ComSourceInterfaces(typeof(_IHPActivePreviewEvents)), TypeLibType((System.Int16)2),] 
+    [ComImport, Guid("C5FD31BF-4606-41C5-A948-CE4461B46F99"), ClassInterfaceAttribute(ClassInterfaceType.None), ComSourceInterfaces(typeof(_IHPActivePreviewEvents)), TypeLibType(TypeLibTypeFlags.FCanCreate),] 
     public class HPActivePreviewClass : IHPActivePreview, HPActivePreview, _IHPActivePreviewEvents_Event, IHPPageLayoutXML { 
         /// <summary>
         /// shEvents picks the event kind; ACP_ALL_EVENTS presumably applies to every kind at once.

@@ -38,7 +38,7 @@ namespace pridaRen
             // exception leaves the add method before anything is advised, with the lock still
             // released by the finally block.
             m_ConnectionPointContainer.FindConnectionPoint(ref _IHPActivePreviewEvents_IID, out pCP);
-            m_ConnectionPoint = (UCOMIConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
 
             // Recreated on every Init, which only runs while m_ConnectionPoint is null, so a list
             // left over from earlier subscriptions is never merged in.

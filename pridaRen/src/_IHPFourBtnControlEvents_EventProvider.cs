@@ -16,7 +16,7 @@ namespace pridaRen
 
             Guid g = new Guid(new byte[] { 0x49, 0xc6, 0xe7, 0xee, 0x0d, 0x7d, 0xf5, 0x48, 0x8e, 0xd2, 0xbe, 0xa9, 0xf0, 0x1a, 0x8b, 0x4e } /* {EEE7C649-7D0D-48F5-8ED2-BEA9F01A8B4E} */);
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = (UCOMIConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
         /// <summary>

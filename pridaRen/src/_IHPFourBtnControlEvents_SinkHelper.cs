@@ -16,11 +16,9 @@ namespace pridaRen
         /// </summary>
         public short NavigationRequested(short btnPressed)
         {
-            short retval = 0;
-
             if (m_NavigationRequestedDelegate != null)
                 return m_NavigationRequestedDelegate(btnPressed);
-            return retval;
+            return 0;
 
         }
         internal _IHPFourBtnControlEvents_SinkHelper()

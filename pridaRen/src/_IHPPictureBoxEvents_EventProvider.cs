@@ -36,7 +36,7 @@ namespace pridaRen
             // The interface ID must match the source interface the control exposes, or no
             // connection point is returned.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = (UCOMIConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
         /// <summary>

@@ -93,11 +93,11 @@ namespace pridaRen
             }
         }
 
-        public void RightMouseClickOnOverlaidButtonEvent(int nImageNo, int nButtonNo, PBX_Location pxLocation)
+        public void RightMouseClickOnOverlaidButtonEvent(int posX, int posY, PBX_Location pxLocation)
         {
             if (null != m_RightMouseClickOnOverlaidButtonEventDelegate)
             {
-                m_RightMouseClickOnOverlaidButtonEventDelegate(nImageNo, nButtonNo, pxLocation);
+                m_RightMouseClickOnOverlaidButtonEventDelegate(posX, posY, pxLocation);
             }
         }
 
@@ -109,11 +109,11 @@ namespace pridaRen
             }
         }
 
-        public void LeftMouseClickOnOverlaidButtonEvent(int nImageNo, int nButtonNo, PBX_Location pxLocation)
+        public void LeftMouseClickOnOverlaidButtonEvent(int posX, int posY, PBX_Location pxLocation)
         {
             if (null != m_LeftMouseClickOnOverlaidButtonEventDelegate)
             {
-                m_LeftMouseClickOnOverlaidButtonEventDelegate(nImageNo, nButtonNo, pxLocation);
+                m_LeftMouseClickOnOverlaidButtonEventDelegate(posX, posY, pxLocation);
             }
         }
 
@@ -125,11 +125,11 @@ namespace pridaRen
             }
         }
 
-        public void MouseMoveOnOverlaidButtonEvent(int nImageNo, int nButtonNo, PBX_Location pxLocation)
+        public void MouseMoveOnOverlaidButtonEvent(int posX, int posY, PBX_Location pxLocation)
         {
             if (null != m_MouseMoveOnOverlaidButtonEventDelegate)
             {
-                m_MouseMoveOnOverlaidButtonEventDelegate(nImageNo, nButtonNo, pxLocation);
+                m_MouseMoveOnOverlaidButtonEventDelegate(posX, posY, pxLocation);
             }
         }
 

@@ -24,11 +24,11 @@ namespace pridaRen {
         }
 
 
-        public void Countchanged(int StopCount)
+        public void Countchanged(int printCount)
         {
             if (m_CountchangedDelegate != null)
             {
-                m_CountchangedDelegate(StopCount);
+                m_CountchangedDelegate(printCount);
                 return;
             }
         }
@@ -63,7 +63,7 @@ namespace pridaRen {
                 204, 
                 215}); 
             m_ConnectionPointContainer.FindConnectionPoint(ref IID, out pCP); 
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP)); 
+            m_ConnectionPoint = pCP; 
             m_aEventSinkHelpers = new System.Collections.ArrayList(); 
         } 
         /// <summary>

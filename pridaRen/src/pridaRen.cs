@@ -127,11 +127,10 @@ namespace pridaRen {
         private void Init() {
             // Init runs lazily from the first add, and again from the first add after the list has
             // been emptied and reset.
-            System.Runtime.InteropServices.UCOMIConnectionPoint tmp = null;
-            System.Guid tmp0 = default(System.Guid);
+            System.Runtime.InteropServices.UCOMIConnectionPoint connectionPoint = null;
             // These are the bytes of the event interface's id, and the connection point is looked
             // up by this id.
-            tmp0 = new System.Guid(new byte[] {
+            System.Guid iid = new System.Guid(new byte[] {
                         231,
                         165,
                         165,
@@ -150,8 +149,8 @@ namespace pridaRen {
                         106});
             // If the container has no connection point for this id, FindConnectionPoint reports
             // the failure before anything has been advised.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp0, out tmp);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(tmp));
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             // A fresh list is created together with the connection point, so the two are always
             // set and reset as a pair.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -171,11 +170,11 @@ namespace pridaRen {
                 // handler is added twice. Adding a handler twice therefore makes it fire twice per
                 // event.
                 _IHPThumbnailViewEvents_SinkHelper _helper = new _IHPThumbnailViewEvents_SinkHelper();
-                int tmp = 0;
+                int cookie = 0;
                 // Advise comes before the helper is stored. If Advise fails, the list does not
                 // gain an entry that has no cookie.
-                m_ConnectionPoint.Advise(_helper, out tmp);
-                _helper.m_dwCookie = tmp;
+                m_ConnectionPoint.Advise(_helper, out cookie);
+                _helper.m_dwCookie = cookie;
                 // The delegate is set after Advise returns. An event the source raises in between
                 // finds a null delegate and is ignored.
                 _helper.m_NeedFileKeywordFavoriteDelegate = handler;
@@ -202,7 +201,7 @@ namespace pridaRen {
                         // a handler added twice needs two removes. A handler that was never added,
                         // or a null, matches nothing and changes nothing.
                         if (((_helper.m_NeedFileKeywordFavoriteDelegate != null) 
-                                    && ((System.Delegate)(_helper.m_NeedFileKeywordFavoriteDelegate)).Equals(handler))) {
+                                    && _helper.m_NeedFileKeywordFavoriteDelegate.Equals(handler))) {
                             // Taking the helper out of the list before Unadvise means a failing
                             // Unadvise still leaves the list without it.
                             m_aEventSinkHelpers.RemoveAt(i);
@@ -236,9 +235,9 @@ namespace pridaRen {
                     Init();
                 }
                 _IHPThumbnailViewEvents_SinkHelper _helper = new _IHPThumbnailViewEvents_SinkHelper();
-                int tmp = 0;
-                m_ConnectionPoint.Advise(_helper, out tmp);
-                _helper.m_dwCookie = tmp;
+                int cookie = 0;
+                m_ConnectionPoint.Advise(_helper, out cookie);
+                _helper.m_dwCookie = cookie;
                 _helper.m_NeedFileKeywordsDelegate = handler;
                 m_aEventSinkHelpers.Add(_helper);
             }
@@ -256,7 +255,7 @@ namespace pridaRen {
                     do {
                         _IHPThumbnailViewEvents_SinkHelper _helper = ((_IHPThumbnailViewEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((_helper.m_NeedFileKeywordsDelegate != null) 
-                                    && ((System.Delegate)(_helper.m_NeedFileKeywordsDelegate)).Equals(handler))) {
+                                    && _helper.m_NeedFileKeywordsDelegate.Equals(handler))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(_helper.m_dwCookie);
                             if ((count > 1)) {
@@ -283,9 +282,9 @@ namespace pridaRen {
                     Init();
                 }
                 _IHPThumbnailViewEvents_SinkHelper _helper = new _IHPThumbnailViewEvents_SinkHelper();
-                int tmp = 0;
-                m_ConnectionPoint.Advise(_helper, out tmp);
-                _helper.m_dwCookie = tmp;
+                int cookie = 0;
+                m_ConnectionPoint.Advise(_helper, out cookie);
+                _helper.m_dwCookie = cookie;
                 _helper.m_NeedFileCaptionDelegate = handler;
                 m_aEventSinkHelpers.Add(_helper);
             }
@@ -303,7 +302,7 @@ namespace pridaRen {
                     do {
                         _IHPThumbnailViewEvents_SinkHelper _helper = ((_IHPThumbnailViewEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((_helper.m_NeedFileCaptionDelegate != null) 
-                                    && ((System.Delegate)(_helper.m_NeedFileCaptionDelegate)).Equals(handler))) {
+                                    && _helper.m_NeedFileCaptionDelegate.Equals(handler))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(_helper.m_dwCookie);
                             if ((count > 1)) {
@@ -330,9 +329,9 @@ namespace pridaRen {
                     Init();
                 }
                 _IHPThumbnailViewEvents_SinkHelper _helper = new _IHPThumbnailViewEvents_SinkHelper();
-                int tmp = 0;
-                m_ConnectionPoint.Advise(_helper, out tmp);
-                _helper.m_dwCookie = tmp;
+                int cookie = 0;
+                m_ConnectionPoint.Advise(_helper, out cookie);
+                _helper.m_dwCookie = cookie;
                 _helper.m_NeedFileDateDelegate = handler;
                 m_aEventSinkHelpers.Add(_helper);
             }
@@ -350,7 +349,7 @@ namespace pridaRen {
                     do {
                         _IHPThumbnailViewEvents_SinkHelper _helper = ((_IHPThumbnailViewEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((_helper.m_NeedFileDateDelegate != null) 
-                                    && ((System.Delegate)(_helper.m_NeedFileDateDelegate)).Equals(handler))) {
+                                    && _helper.m_NeedFileDateDelegate.Equals(handler))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(_helper.m_dwCookie);
                             if ((count > 1)) {
@@ -377,9 +376,9 @@ namespace pridaRen {
                     Init();
                 }
                 _IHPThumbnailViewEvents_SinkHelper _helper = new _IHPThumbnailViewEvents_SinkHelper();
-                int tmp = 0;
-                m_ConnectionPoint.Advise(_helper, out tmp);
-                _helper.m_dwCookie = tmp;
+                int cookie = 0;
+                m_ConnectionPoint.Advise(_helper, out cookie);
+                _helper.m_dwCookie = cookie;
                 _helper.m_HoverButtonClickedDelegate = handler;
                 m_aEventSinkHelpers.Add(_helper);
             }
@@ -397,7 +396,7 @@ namespace pridaRen {
                     do {
                         _IHPThumbnailViewEvents_SinkHelper _helper = ((_IHPThumbnailViewEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((_helper.m_HoverButtonClickedDelegate != null) 
-                                    && ((System.Delegate)(_helper.m_HoverButtonClickedDelegate)).Equals(handler))) {
+                                    && _helper.m_HoverButtonClickedDelegate.Equals(handler))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(_helper.m_dwCookie);
                             if ((count > 1)) {
@@ -424,9 +423,9 @@ namespace pridaRen {
                     Init();
                 }
                 _IHPThumbnailViewEvents_SinkHelper _helper = new _IHPThumbnailViewEvents_SinkHelper();
-                int tmp = 0;
-                m_ConnectionPoint.Advise(_helper, out tmp);
-                _helper.m_dwCookie = tmp;
+                int cookie = 0;
+                m_ConnectionPoint.Advise(_helper, out cookie);
+                _helper.m_dwCookie = cookie;
                 _helper.m_FileDeletedDelegate = handler;
                 m_aEventSinkHelpers.Add(_helper);
             }
@@ -444,7 +443,7 @@ namespace pridaRen {
                     do {
                         _IHPThumbnailViewEvents_SinkHelper _helper = ((_IHPThumbnailViewEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((_helper.m_FileDeletedDelegate != null) 
-                                    && ((System.Delegate)(_helper.m_FileDeletedDelegate)).Equals(handler))) {
+                                    && _helper.m_FileDeletedDelegate.Equals(handler))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(_helper.m_dwCookie);
                             if ((count > 1)) {
@@ -471,9 +470,9 @@ namespace pridaRen {
                     Init();
                 }
                 _IHPThumbnailViewEvents_SinkHelper _helper = new _IHPThumbnailViewEvents_SinkHelper();
-                int tmp = 0;
-                m_ConnectionPoint.Advise(_helper, out tmp);
-                _helper.m_dwCookie = tmp;
+                int cookie = 0;
+                m_ConnectionPoint.Advise(_helper, out cookie);
+                _helper.m_dwCookie = cookie;
                 _helper.m_PrintCopyCountChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(_helper);
             }
@@ -491,7 +490,7 @@ namespace pridaRen {
                     do {
                         _IHPThumbnailViewEvents_SinkHelper _helper = ((_IHPThumbnailViewEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((_helper.m_PrintCopyCountChangedDelegate != null) 
-                                    && ((System.Delegate)(_helper.m_PrintCopyCountChangedDelegate)).Equals(handler))) {
+                                    && _helper.m_PrintCopyCountChangedDelegate.Equals(handler))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(_helper.m_dwCookie);
                             if ((count > 1)) {
@@ -518,9 +517,9 @@ namespace pridaRen {
                     Init();
                 }
                 _IHPThumbnailViewEvents_SinkHelper _helper = new _IHPThumbnailViewEvents_SinkHelper();
-                int tmp = 0;
-                m_ConnectionPoint.Advise(_helper, out tmp);
-                _helper.m_dwCookie = tmp;
+                int cookie = 0;
+                m_ConnectionPoint.Advise(_helper, out cookie);
+                _helper.m_dwCookie = cookie;
                 _helper.m_ThumbnailUnselectedDelegate = handler;
                 m_aEventSinkHelpers.Add(_helper);
             }
@@ -538,7 +537,7 @@ namespace pridaRen {
                     do {
                         _IHPThumbnailViewEvents_SinkHelper _helper = ((_IHPThumbnailViewEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((_helper.m_ThumbnailUnselectedDelegate != null) 
-                                    && ((System.Delegate)(_helper.m_ThumbnailUnselectedDelegate)).Equals(handler))) {
+                                    && _helper.m_ThumbnailUnselectedDelegate.Equals(handler))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(_helper.m_dwCookie);
                             if ((count > 1)) {
@@ -565,9 +564,9 @@ namespace pridaRen {
                     Init();
                 }
                 _IHPThumbnailViewEvents_SinkHelper _helper = new _IHPThumbnailViewEvents_SinkHelper();
-                int tmp = 0;
-                m_ConnectionPoint.Advise(_helper, out tmp);
-                _helper.m_dwCookie = tmp;
+                int cookie = 0;
+                m_ConnectionPoint.Advise(_helper, out cookie);
+                _helper.m_dwCookie = cookie;
                 _helper.m_ThumbnailSelectedDelegate = handler;
                 m_aEventSinkHelpers.Add(_helper);
             }
@@ -585,7 +584,7 @@ namespace pridaRen {
                     do {
                         _IHPThumbnailViewEvents_SinkHelper _helper = ((_IHPThumbnailViewEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((_helper.m_ThumbnailSelectedDelegate != null) 
-                                    && ((System.Delegate)(_helper.m_ThumbnailSelectedDelegate)).Equals(handler))) {
+                                    && _helper.m_ThumbnailSelectedDelegate.Equals(handler))) {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(_helper.m_dwCookie);
                             if ((count > 1)) {
@@ -664,11 +663,11 @@ namespace pridaRen {
         }
         
         /// <summary>
-        /// The text and the flag reach the handler unchanged. No check is made on either one here.
+        /// The path and the flag reach the handler unchanged. No check is made on either one here.
         /// </summary>
-        public void InvalidImageEvent(string text, bool flag) {
+        public void InvalidImageEvent(string imageFilePath, bool isMissingFile) {
             if ((m_InvalidImageEventDelegate != null)) {
-                m_InvalidImageEventDelegate(text, flag);
+                m_InvalidImageEventDelegate(imageFilePath, isMissingFile);
             }
         }
         

@@ -283,11 +283,6 @@ namespace pridaRen
 
 	public enum __MIDL___MIDL_itf_tallario_0000_0004
 	{
-		/// <summary>
-		/// The first thirteen members follow the same order as DispIds 1 to 13 on
-		/// _IHPPictureBoxEvents, offset by one (PBX_MOUSE_MOVE is 0, DispId 1 is MouseMoveEvent).
-		/// Keep the two lists aligned.
-		/// </summary>
 		PBX_MOUSE_MOVE,
 		PBX_RMOUSE_CLICK,
 		PBX_LMOUSE_CLICK,

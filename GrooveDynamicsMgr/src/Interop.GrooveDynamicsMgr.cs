@@ -354,15 +354,13 @@ namespace GrooveDynamicsMgr {
                         104,
                         43,
                         166});
-            GrooveDynamicsMgr.DGrooveDynamicsManagerSink_EventProvider tmp = this;
             // A failing HRESULT from FindConnectionPoint surfaces as a COMException, leaving
             // m_ConnectionPoint null so the next add retries Init.
-            tmp.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            tmp.m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(pCP));
-            tmp = this;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
+            this.m_ConnectionPoint = pCP;
             // A new list is made each time Init runs, so helpers never outlive the connection
             // point they were advised on.
-            tmp.m_aEventSinkHelpers = new System.Collections.ArrayList();
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
         /// <summary>
@@ -495,11 +493,9 @@ namespace GrooveDynamicsMgr {
                         104,
                         43,
                         166});
-            GrooveDynamicsMgr.IGrooveDynamicsManagerSink_EventProvider tmp = this;
-            tmp.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            tmp.m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(pCP));
-            tmp = this;
-            tmp.m_aEventSinkHelpers = new System.Collections.ArrayList();
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
+            this.m_ConnectionPoint = pCP;
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
         public void add_OnMemberSynchStateChanged(GrooveDynamicsMgr.IGrooveDynamicsManagerSink_OnMemberSynchStateChangedEventHandler handler) {
@@ -610,11 +606,9 @@ namespace GrooveDynamicsMgr {
                         74,
                         174,
                         21});
-            GrooveDynamicsMgr.IGrooveDynamicsManagerSink2_EventProvider tmp = this;
-            tmp.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            tmp.m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(pCP));
-            tmp = this;
-            tmp.m_aEventSinkHelpers = new System.Collections.ArrayList();
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
+            this.m_ConnectionPoint = pCP;
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
         public void add_OnEndpointSynchStateChanged(GrooveDynamicsMgr.IGrooveDynamicsManagerSink2_OnEndpointSynchStateChangedEventHandler handler) {
@@ -722,11 +716,9 @@ namespace GrooveDynamicsMgr {
                         72,
                         135,
                         229});
-            GrooveDynamicsMgr.DGrooveDynamicsManagerSink2_EventProvider tmp = this;
-            tmp.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            tmp.m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(pCP));
-            tmp = this;
-            tmp.m_aEventSinkHelpers = new System.Collections.ArrayList();
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
+            this.m_ConnectionPoint = pCP;
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
         public void add_OnEndpointSynchStateChanged(GrooveDynamicsMgr.DGrooveDynamicsManagerSink2_OnEndpointSynchStateChangedEventHandler handler) {

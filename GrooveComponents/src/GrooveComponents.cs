@@ -392,7 +392,7 @@ namespace GrooveComponents {
             // failing HRESULT comes back as a COMException, leaving m_ConnectionPoint null, so the
             // next add_ call tries again.
             m_ConnectionPointContainer.FindConnectionPoint(ref loc_IID_IGroovePropertyChangeListener, out loc_CP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(loc_CP));
+            m_ConnectionPoint = loc_CP;
             // The helper list is created together with the connection point, so the two are set
             // and cleared as a pair.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -680,7 +680,7 @@ namespace GrooveComponents {
                         228});
             loc_CP = null;
             m_ConnectionPointContainer.FindConnectionPoint(ref loc_IID_DGroovePropertyChangeListener, out loc_CP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(loc_CP));
+            m_ConnectionPoint = loc_CP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

@@ -46,14 +46,14 @@ namespace GrooveGamesPrivate
         }
 
         /// <summary>
-        /// The array is passed by ref, so any replacement the handler assigns to er is seen by the
+        /// The array is passed by ref, so any replacement the handler assigns to i_pMoveArray is seen by the
         /// caller. With no handler set, the event is ignored.
         /// </summary>
-        public void OnReset(ref Array er)
+        public void OnReset(ref Array i_pMoveArray)
         {
             if (this.m_OnResetDelegate != null)
             {
-                this.m_OnResetDelegate(ref er);
+                this.m_OnResetDelegate(ref i_pMoveArray);
             }
         }
 
@@ -65,11 +65,11 @@ namespace GrooveGamesPrivate
             }
         }
 
-        public void OnMove(ref Array er, GrooveTicTacToeWinType w, GrooveTicTacToePlayer p)
+        public void OnMove(ref Array i_pMoveArray, GrooveTicTacToeWinType i_WinType, GrooveTicTacToePlayer i_PlayerTurn)
         {
             if (this.m_OnMoveDelegate != null)
             {
-                this.m_OnMoveDelegate(ref er, w, p);
+                this.m_OnMoveDelegate(ref i_pMoveArray, i_WinType, i_PlayerTurn);
             }
         }
     }
@@ -182,8 +182,7 @@ namespace GrooveGamesPrivate
             // The Guid(byte[]) constructor requires exactly 16 bytes, and anything else throws
             // ArgumentException. The bytes identify the source interface, so they must not be
             // edited.
-            byte[] b = new byte[] { 0x63, 0xe0, 0xb0, 0x2a, 0xc3, 0xaf, 210, 0x11, 0xa5, 0xe5, 0, 0x10, 90, 13, 5, 0x8f };
-            Guid iid = new Guid(b);
+            Guid iid = new Guid(new byte[] { 0x63, 0xe0, 0xb0, 0x2a, 0xc3, 0xaf, 210, 0x11, 0xa5, 0xe5, 0, 0x10, 90, 13, 5, 0x8f });
             // A failed lookup surfaces as an exception. In that case m_ConnectionPoint stays null
             // and the next add_ call retries Init.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out ppCP);
@@ -389,11 +388,11 @@ namespace GrooveGamesPrivate
         /// The positions array is passed by ref, so a handler may replace it for the caller. With
         /// no handler set, the event is dropped.
         /// </summary>
-        public void OnPositionsChanged(ref Array p)
+        public void OnPositionsChanged(ref Array i_PositionArray)
         {
             if (this.m_OnPositionsChangedDelegate != null)
             {
-                this.m_OnPositionsChangedDelegate(ref p);
+                this.m_OnPositionsChangedDelegate(ref i_PositionArray);
             }
         }
     }
@@ -444,8 +443,7 @@ namespace GrooveGamesPrivate
             UCOMIConnectionPoint ppCP = null;
             // These are the 16 bytes of the chess sink's interface id. Any change breaks
             // FindConnectionPoint.
-            byte[] b = new byte[] { 0x71, 0xe7, 0x9a, 0xef, 0x22, 0x83, 210, 0x11, 0x89, 4, 0, 0x10, 90, 0x27, 0x2d, 0xcf };
-            Guid iid = new Guid(b);
+            Guid iid = new Guid(new byte[] { 0x71, 0xe7, 0x9a, 0xef, 0x22, 0x83, 210, 0x11, 0x89, 4, 0, 0x10, 90, 0x27, 0x2d, 0xcf });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out ppCP);
             this.m_ConnectionPoint = ppCP;
             this.m_aEventSinkHelpers = new ArrayList();
@@ -556,8 +554,7 @@ namespace GrooveGamesPrivate
             UCOMIConnectionPoint ppCP = null;
             // This is the view sink's interface id. It differs from the command sinks' ids, so
             // each provider attaches to its own connection point.
-            byte[] b = new byte[] { 0xa1, 0xfb, 0xcc, 0xdb, 0xf1, 0xb2, 0xd3, 0x11, 0x81, 0x6b, 0, 80, 0xda, 0x5f, 8, 0x29 };
-            Guid iid = new Guid(b);
+            Guid iid = new Guid(new byte[] { 0xa1, 0xfb, 0xcc, 0xdb, 0xf1, 0xb2, 0xd3, 0x11, 0x81, 0x6b, 0, 80, 0xda, 0x5f, 8, 0x29 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out ppCP);
             this.m_ConnectionPoint = ppCP;
             this.m_aEventSinkHelpers = new ArrayList();
@@ -686,8 +683,7 @@ namespace GrooveGamesPrivate
             // These bytes differ from the tic-tac-toe command sink's bytes only in the first byte,
             // which gives a different interface id. Copying one table into the other provider
             // would attach it to the wrong interface.
-            byte[] b = new byte[] { 0x61, 0xe0, 0xb0, 0x2a, 0xc3, 0xaf, 210, 0x11, 0xa5, 0xe5, 0, 0x10, 90, 13, 5, 0x8f };
-            Guid iid = new Guid(b);
+            Guid iid = new Guid(new byte[] { 0x61, 0xe0, 0xb0, 0x2a, 0xc3, 0xaf, 210, 0x11, 0xa5, 0xe5, 0, 0x10, 90, 13, 5, 0x8f });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out ppCP);
             this.m_ConnectionPoint = ppCP;
             this.m_aEventSinkHelpers = new ArrayList();
@@ -832,14 +828,14 @@ namespace GrooveGamesPrivate
         }
 
         /// <summary>
-        /// Piece and destination are 16-bit here, while the chess engine takes an int destination.
+        /// Row and column are 16-bit here, while the chess engine takes an int destination.
         /// Handlers receive the values without conversion.
         /// </summary>
-        public void GenerateMoveCommand(GrooveDynamicsMgr.IGrooveDelta i_pIDelta, short i_Piece, short i_Destination)
+        public void GenerateMoveCommand(GrooveDynamicsMgr.IGrooveDelta i_pIDelta, short i_Row, short i_Col)
         {
             if (this.m_GenerateMoveCommandDelegate != null)
             {
-                this.m_GenerateMoveCommandDelegate(i_pIDelta, i_Piece, i_Destination);
+                this.m_GenerateMoveCommandDelegate(i_pIDelta, i_Row, i_Col);
             }
         }
     }

@@ -115,7 +115,7 @@ namespace AxControlsLib {
                 if (ocx == null) {
                     throw new AxHost.InvalidActiveXStateException("BackgroundPicture", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return (System.Drawing.Image)AxHost.GetPictureFromIPicture(this.ocx.BackgroundPicture);
+                return AxHost.GetPictureFromIPicture(this.ocx.BackgroundPicture);
             }
             set {
                 if (ocx == null) {

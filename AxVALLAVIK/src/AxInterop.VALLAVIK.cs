@@ -248,7 +248,7 @@ namespace AxVALLAVIK
                 {
                     throw new InvalidActiveXStateException("CtlFont", ActiveXInvokeKind.PropertyGet);
                 }
-                return (System.Drawing.Font) AxHost.GetFontFromIFont(this.ocx.Font);
+                return AxHost.GetFontFromIFont(this.ocx.Font);
             }
             set
             {

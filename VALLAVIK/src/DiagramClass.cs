@@ -34,10 +34,10 @@ namespace VALLAVIK
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2A)]
         public virtual extern void DragSelection();
         /// <summary>
-        /// TypeLibFunc 0x40 marks this member hidden in the type library; the coordinates are
+        /// FHidden marks this member hidden in the type library; the coordinates are
         /// screen pixels, not diagram units.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(70)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(70)]
         public virtual extern void DragSelectionPoint([In] int ScreenPixelX, [In] int ScreenPixelY);
         /// <summary>
         /// Returns the connector the user draws, keyed by ProgID; both strings are marshalled as
@@ -46,7 +46,7 @@ namespace VALLAVIK
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2B)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IDdsDiagramConnector DragCreateConnector([MarshalAs(UnmanagedType.BStr), In] string ProgID, [MarshalAs(UnmanagedType.BStr), In] string LineRouteStyle);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x2C)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x2C)]
         public virtual extern void SelectAll([In] DdsSelect SelectFlag);
         [DispId(0x2D)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -67,7 +67,7 @@ namespace VALLAVIK
         public virtual extern void ZoomToFit([In] short MinZoom, [In] short MaxZoom, [In] short BorderPercent, [In, MarshalAs(UnmanagedType.Interface)] IDdsDiagramObjects DiagramObjects);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(50)]
         public virtual extern void RefreshViewNotification();
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x33)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x33)]
         public virtual extern void OnSetFocus();
         [DispId(0x34)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -165,9 +165,9 @@ namespace VALLAVIK
         /// DEVNAMES and DEVMODE are global memory handles passed as LONG_PTR ints, which limits
         /// them to 32-bit processes.
         /// </summary>
-        [DispId(80), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(80), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetCurrentPrinter([ComAliasName("VALLAVIK.LONG_PTR"), In] int DEVNAMES, [In, ComAliasName("VALLAVIK.LONG_PTR")] int DEVMODE);
-        [DispId(0x51), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x51), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void GetCurrentPrinter([ComAliasName("VALLAVIK.LONG_PTR")] out int DEVNAMES,[ComAliasName("VALLAVIK.LONG_PTR")] out int DEVMODE);
         [DispId(0x60)]
         [MethodImpl(MethodImplOptions.InternalCall)]

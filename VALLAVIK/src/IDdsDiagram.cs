@@ -120,12 +120,12 @@ namespace VALLAVIK
         void Layout([In, MarshalAs(UnmanagedType.Interface)]IDdsDiagramObjects DiagramObjects);
         [DispId(0x2A)]
         void DragSelection();
-        [TypeLibFunc(0x40), DispId(70)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(70)]
         void DragSelectionPoint([In] int ScreenPixelX, [In] int ScreenPixelY);
         [DispId(0x2B)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IDdsDiagramConnector DragCreateConnector([MarshalAs(UnmanagedType.BStr), In] string ProgID, [MarshalAs(UnmanagedType.BStr), In] string LineRouteStyle);
-        [TypeLibFunc(0x40), DispId(0x2C)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x2C)]
         void SelectAll([In] DdsSelect SelectFlag);
         [DispId(0x2D)]
         void ClipboardCopy();
@@ -137,7 +137,7 @@ namespace VALLAVIK
         void ZoomToFit([In] short MinZoom, [In] short MaxZoom, [In] short BorderPercent, [In, MarshalAs(UnmanagedType.Interface)] IDdsDiagramObjects DiagramObjects);
         [DispId(50)]
         void RefreshViewNotification();
-        [TypeLibFunc(0x40), DispId(0x33)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x33)]
         void OnSetFocus();
         [DispId(0x34)]
         void ClearSelectChangeList();
@@ -187,9 +187,9 @@ namespace VALLAVIK
         [DispId(0x31)]
         [return: MarshalAs(UnmanagedType.Interface)]
         IDdsDiagramConnector DragCreateConnectorFromPos([MarshalAs(UnmanagedType.BStr), In] string ProgID, [MarshalAs(UnmanagedType.BStr), In] string LineRouteStyle, [In] int X, [In] int Y);
-        [DispId(80), TypeLibFunc(0x40)]
+        [DispId(80), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SetCurrentPrinter([ComAliasName("VALLAVIK.LONG_PTR"), In] int DEVNAMES, [In, ComAliasName("VALLAVIK.LONG_PTR")] int DEVMODE);
-        [DispId(0x51), TypeLibFunc(0x40)]
+        [DispId(0x51), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void GetCurrentPrinter([ComAliasName("VALLAVIK.LONG_PTR")] out int DEVNAMES,[ComAliasName("VALLAVIK.LONG_PTR")] out int DEVMODE);
         [DispId(0x60)]
         void SaveToFile([MarshalAs(UnmanagedType.BStr), In] string bsFilePath);

@@ -133,11 +133,11 @@ namespace VALLAVIK {
     public delegate void _IDdsDiagramEvents_OLEStartDragDropEventHandler([In, MarshalAs(UnmanagedType.Interface)] IDdsDiagramObjects DiagramObjects, [ComAliasName("VALLAVIK.IDataObjectPointer")] out int DataObject, [ComAliasName("VALLAVIK.IDropSourcePointer")] out int DragSource, [In, Out] ref bool DoRubberBanding, [In, Out] ref bool AllowDragDrop);
 
     /// <summary>
-    /// Dispatch-only source interface (InterfaceType 2 is InterfaceIsIDispatch): the component
-    /// raises these events by DispId through IDispatch.Invoke, so the DispId values must stay as
-    /// they are while method names and order can change.
+    /// Dispatch-only source interface: the component raises these events by DispId through
+    /// IDispatch.Invoke, so the DispId values must stay as they are while method names and order
+    /// can change.
     /// </summary>
-    [ComImport, Guid("87BB25A1-2194-4E0B-B315-996C376F94CF"), InterfaceType((short)2), TypeLibType((short)0x1000)]
+    [ComImport, Guid("87BB25A1-2194-4E0B-B315-996C376F94CF"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _IDdsGenericEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(210)]
@@ -163,7 +163,7 @@ namespace VALLAVIK {
     /// Dispatch-only event interface; the component matches events by DispId, so keep the values
     /// 201 to 203 unchanged.
     /// </summary>
-    [ComImport, TypeLibType((short)0x1000), Guid("E205BEB9-692D-11D2-8D1B-006008319779"), InterfaceType((short)2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("E205BEB9-692D-11D2-8D1B-006008319779"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _IDdsTextEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(201)]
@@ -186,7 +186,7 @@ namespace VALLAVIK {
     /// <summary>
     /// Dispatch-only event interface whose single event is dispatched as DispId 251.
     /// </summary>
-    [ComImport, Guid("E205BEB6-692D-11D2-8D1B-006008319779"), InterfaceType((short)2), TypeLibType((short)0x1000)]
+    [ComImport, Guid("E205BEB6-692D-11D2-8D1B-006008319779"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _IDdsIconEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(251)]

@@ -9,7 +9,7 @@ namespace VALLAVIK
     /// [DispId]; its connection point is found by typeof(_IDdsDiagramEvents).GUID. The delegates'
     /// out values are ref here, as both implementations take them.
     /// </summary>
-    [InterfaceType((short)2), TypeLibType((short)0x1000)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _IDdsDiagramEvents
     {
         void Click([In, MarshalAs(UnmanagedType.Interface)] IDdsDiagramObject DiagramObject, [In] DdsMouseButton Button, [In] int KeyState, [In] int X, [In] int Y);

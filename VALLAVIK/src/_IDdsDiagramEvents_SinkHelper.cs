@@ -71,21 +71,21 @@ namespace VALLAVIK {
         /// A ref argument lets the handler write a value back to the component. When no handler is
         /// set, the value the component passed in comes back unchanged.
         /// </summary>
-        public void DiscardMouseMessageOnActivate(ref bool a) {
+        public void DiscardMouseMessageOnActivate(ref bool discardMouse) {
             if (m_DiscardMouseMessageOnActivateDelegate != null) {
-                m_DiscardMouseMessageOnActivateDelegate(ref a);
+                m_DiscardMouseMessageOnActivateDelegate(ref discardMouse);
                 return;
             }
         }
-        public void PanNavMouseUp(IDdsDiagramObject a, DdsMouseButton b, int c, int d, int e) {
+        public void PanNavMouseUp(IDdsDiagramObject diagramObject, DdsMouseButton button, int keyState, int x, int y) {
             if (m_PanNavMouseUpDelegate != null) {
-                m_PanNavMouseUpDelegate(a, b, c, d, e);
+                m_PanNavMouseUpDelegate(diagramObject, button, keyState, x, y);
                 return;
             }
         }
-        public void PageScale(ref int a) {
+        public void PageScale(ref int pageScale) {
             if (m_PageScaleDelegate != null) {
-                m_PageScaleDelegate(ref a);
+                m_PageScaleDelegate(ref pageScale);
                 return;
             }
         }
@@ -93,15 +93,15 @@ namespace VALLAVIK {
         /// All fifteen integers go to the handler in the order received; this method never reads,
         /// checks or reorders them.
         /// </summary>
-        public void PrintPageEnd(int a, int b, int c, int d, int e, int f, int g, int h, int i, int j, int k, int l, int m, int n, int o) {
+        public void PrintPageEnd(int printerDC, int pageRow, int pageCol, int diagramTop, int diagramLeft, int diagramWidth, int diagramHeight, int printerPagePxlTop, int printerPagePxlLeft, int printerPagePxlWidth, int printerPagePxlHeight, int maxPrinterPagePxlTop, int maxPrinterPagePxlLeft, int maxPrinterPagePxlWidth, int maxPrinterPagePxlHeight) {
             if (m_PrintPageEndDelegate != null) {
-                m_PrintPageEndDelegate(a, b, c, d, e, f, g, h, i, j, k, l, m, n, o);
+                m_PrintPageEndDelegate(printerDC, pageRow, pageCol, diagramTop, diagramLeft, diagramWidth, diagramHeight, printerPagePxlTop, printerPagePxlLeft, printerPagePxlWidth, printerPagePxlHeight, maxPrinterPagePxlTop, maxPrinterPagePxlLeft, maxPrinterPagePxlWidth, maxPrinterPagePxlHeight);
                 return;
             }
         }
-        public void PrintPageStart(int a, int b, int c, int d, int e, int f, int g, int h, int i, int j, int k, int l, int m, int n, int o) {
+        public void PrintPageStart(int printerDC, int pageRow, int pageCol, int diagramTop, int diagramLeft, int diagramWidth, int diagramHeight, int printerPagePxlTop, int printerPagePxlLeft, int printerPagePxlWidth, int printerPagePxlHeight, int maxPrinterPagePxlTop, int maxPrinterPagePxlLeft, int maxPrinterPagePxlWidth, int maxPrinterPagePxlHeight) {
             if (m_PrintPageStartDelegate != null) {
-                m_PrintPageStartDelegate(a, b, c, d, e, f, g, h, i, j, k, l, m, n, o);
+                m_PrintPageStartDelegate(printerDC, pageRow, pageCol, diagramTop, diagramLeft, diagramWidth, diagramHeight, printerPagePxlTop, printerPagePxlLeft, printerPagePxlWidth, printerPagePxlHeight, maxPrinterPagePxlTop, maxPrinterPagePxlLeft, maxPrinterPagePxlWidth, maxPrinterPagePxlHeight);
                 return;
             }
         }
@@ -109,9 +109,9 @@ namespace VALLAVIK {
         /// The final ref bool comes back unchanged when no handler is set, so the component
         /// receives its own original value.
         /// </summary>
-        public void PrintPageBeforeStart(int a, int b, int c, int d, int e, int f, int g, ref bool h) {
+        public void PrintPageBeforeStart(int printerDC, int pageRow, int pageCol, int diagramTop, int diagramLeft, int diagramWidth, int diagramHeight, ref bool allow) {
             if (m_PrintPageBeforeStartDelegate != null) {
-                m_PrintPageBeforeStartDelegate(a, b, c, d, e, f, g, ref h);
+                m_PrintPageBeforeStartDelegate(printerDC, pageRow, pageCol, diagramTop, diagramLeft, diagramWidth, diagramHeight, ref allow);
                 return;
             }
         }
@@ -121,9 +121,9 @@ namespace VALLAVIK {
                 return;
             }
         }
-        public void PrintStart(int a, int b, ref bool c) {
+        public void PrintStart(int rows, int cols, ref bool printBackgroundColorsAndImages) {
             if (m_PrintStartDelegate != null) {
-                m_PrintStartDelegate(a, b, ref c);
+                m_PrintStartDelegate(rows, cols, ref printBackgroundColorsAndImages);
                 return;
             }
         }
@@ -131,47 +131,47 @@ namespace VALLAVIK {
         /// The string is passed by ref, so the handler can replace it. With no handler set, the
         /// component gets back the string it sent.
         /// </summary>
-        public void PersistingProgId(ref string a, bool b) {
+        public void PersistingProgId(ref string progID, bool loading) {
             if (m_PersistingProgIdDelegate != null) {
-                m_PersistingProgIdDelegate(ref a, b);
+                m_PersistingProgIdDelegate(ref progID, loading);
                 return;
             }
         }
-        public void PersistingClsid(ref string a, bool b) {
+        public void PersistingClsid(ref string clsid, bool loading) {
             if (m_PersistingClsidDelegate != null) {
-                m_PersistingClsidDelegate(ref a, b);
+                m_PersistingClsidDelegate(ref clsid, loading);
                 return;
             }
         }
-        public void DiagramUpdate(bool a) {
+        public void DiagramUpdate(bool start) {
             if (m_DiagramUpdateDelegate != null) {
-                m_DiagramUpdateDelegate(a);
+                m_DiagramUpdateDelegate(start);
                 return;
             }
         }
         /// <summary>
-        /// The ref bool d is the only value the handler can send back here; the connector, side and
-        /// object are passed by value.
+        /// The ref bool allow is the only value the handler can send back here; the connector, side
+        /// and object are passed by value.
         /// </summary>
-        public void ConnectorChangingAttachmentObject(IDdsDiagramConnector a, DdsConnectorSide b, IDdsDiagramObject c, ref bool d) {
+        public void ConnectorChangingAttachmentObject(IDdsDiagramConnector diagramConnector, DdsConnectorSide sideChanging, IDdsDiagramObject newObject, ref bool allow) {
             if (m_ConnectorChangingAttachmentObjectDelegate != null) {
-                m_ConnectorChangingAttachmentObjectDelegate(a, b, c, ref d);
+                m_ConnectorChangingAttachmentObjectDelegate(diagramConnector, sideChanging, newObject, ref allow);
                 return;
             }
         }
         /// <summary>
-        /// The handler can supply an IAccessible through c. With no handler set, c keeps whatever
-        /// the component passed in, which may be null.
+        /// The handler can supply an IAccessible through accessible. With no handler set, it keeps
+        /// whatever the component passed in, which may be null.
         /// </summary>
-        public void ProvideIAccessable(int a, int b, ref IAccessible c) {
+        public void ProvideIAccessable(int wParam, int lParam, ref IAccessible accessible) {
             if (m_ProvideIAccessableDelegate != null) {
-                m_ProvideIAccessableDelegate(a, b, ref c);
+                m_ProvideIAccessableDelegate(wParam, lParam, ref accessible);
                 return;
             }
         }
-        public void ManageConnectorZOrder(IDdsDiagramConnector a, ref bool b) {
+        public void ManageConnectorZOrder(IDdsDiagramConnector diagramConnector, ref bool manage) {
             if (m_ManageConnectorZOrderDelegate != null) {
-                m_ManageConnectorZOrderDelegate(a, ref b);
+                m_ManageConnectorZOrderDelegate(diagramConnector, ref manage);
                 return;
             }
         }
@@ -179,57 +179,57 @@ namespace VALLAVIK {
         /// Same shape as ObjectMoving: the handler receives the two ints and the bool by ref and
         /// may change them. This method does no bounds checking.
         /// </summary>
-        public void ObjectResizing(IDdsDiagramObject a, ref int b, ref int c, ref bool d) {
+        public void ObjectResizing(IDdsDiagramObject diagramObject, ref int width, ref int height, ref bool allowResize) {
             if (m_ObjectResizingDelegate != null) {
-                m_ObjectResizingDelegate(a, ref b, ref c, ref d);
+                m_ObjectResizingDelegate(diagramObject, ref width, ref height, ref allowResize);
                 return;
             }
         }
-        public void ObjectUIActivationChanged(IDdsDiagramObject a, bool b, DdsUIActivationSource c) {
+        public void ObjectUIActivationChanged(IDdsDiagramObject diagramObject, bool uIActivated, DdsUIActivationSource uIActivationSource) {
             if (m_ObjectUIActivationChangedDelegate != null) {
-                m_ObjectUIActivationChangedDelegate(a, b, c);
+                m_ObjectUIActivationChangedDelegate(diagramObject, uIActivated, uIActivationSource);
                 return;
             }
         }
-        public void DragCreateConnectorCreated(IDdsDiagramConnector a, ref bool b) {
+        public void DragCreateConnectorCreated(IDdsDiagramConnector diagramConnector, ref bool allow) {
             if (m_DragCreateConnectorCreatedDelegate != null) {
-                m_DragCreateConnectorCreatedDelegate(a, ref b);
+                m_DragCreateConnectorCreatedDelegate(diagramConnector, ref allow);
                 return;
             }
         }
-        public void CreateVirtualConnector(IDdsDiagramConnector a, ref string b) {
+        public void CreateVirtualConnector(IDdsDiagramConnector connector, ref string progID) {
             if (m_CreateVirtualConnectorDelegate != null) {
-                m_CreateVirtualConnectorDelegate(a, ref b);
+                m_CreateVirtualConnectorDelegate(connector, ref progID);
                 return;
             }
         }
         /// <summary>
-        /// The interface declares c, d and e as ref, but the delegate takes them as out. A handler
-        /// must therefore assign all three before it returns, and the values the component passed
-        /// in never reach the handler. With no handler set, the incoming values come back
-        /// unchanged.
+        /// The interface declares newSrcObject, newDestObject and progID as ref, but the delegate
+        /// takes them as out. A handler must therefore assign all three before it returns, and the
+        /// values the component passed in never reach the handler. With no handler set, the
+        /// incoming values come back unchanged.
         /// </summary>
-        public void SpecifyObjectsForGroupAttach(IDdsDiagramObject a, IDdsDiagramObject b, ref IDdsDiagramObject c, ref IDdsDiagramObject d, ref string e) {
+        public void SpecifyObjectsForGroupAttach(IDdsDiagramObject srcObject, IDdsDiagramObject destObject, ref IDdsDiagramObject newSrcObject, ref IDdsDiagramObject newDestObject, ref string progID) {
             if (m_SpecifyObjectsForGroupAttachDelegate != null) {
-                m_SpecifyObjectsForGroupAttachDelegate(a, b, out c, out d, out e);
+                m_SpecifyObjectsForGroupAttachDelegate(srcObject, destObject, out newSrcObject, out newDestObject, out progID);
                 return;
             }
         }
-        public void DragCreateConnectorCreating(IDdsDiagramObject a, int b, IDdsDiagramObject c, int d, int e, IDdsPoints f, ref bool g) {
+        public void DragCreateConnectorCreating(IDdsDiagramObject diagramObjectSrc, int srcAttachPtIndex, IDdsDiagramObject diagramObjectDest, int destAttachPtIndex, int keyState, IDdsPoints route, ref bool allow) {
             if (m_DragCreateConnectorCreatingDelegate != null) {
-                m_DragCreateConnectorCreatingDelegate(a, b, c, d, e, f, ref g);
+                m_DragCreateConnectorCreatingDelegate(diagramObjectSrc, srcAttachPtIndex, diagramObjectDest, destAttachPtIndex, keyState, route, ref allow);
                 return;
             }
         }
-        public void DragCreateConnectorValidDestObj(IDdsDiagramObject a, IDdsDiagramObject b, int c, int d, int e, ref bool f) {
+        public void DragCreateConnectorValidDestObj(IDdsDiagramObject diagramObjectSrc, IDdsDiagramObject diagramObjectDest, int x, int y, int keyState, ref bool allow) {
             if (m_DragCreateConnectorValidDestObjDelegate != null) {
-                m_DragCreateConnectorValidDestObjDelegate(a, b, c, d, e, ref f);
+                m_DragCreateConnectorValidDestObjDelegate(diagramObjectSrc, diagramObjectDest, x, y, keyState, ref allow);
                 return;
             }
         }
-        public void DragCreateConnectorValidSrcObj(IDdsDiagramObject a, int b, int c, int d, ref bool e) {
+        public void DragCreateConnectorValidSrcObj(IDdsDiagramObject diagramObjectSrc, int x, int y, int keyState, ref bool allow) {
             if (m_DragCreateConnectorValidSrcObjDelegate != null) {
-                m_DragCreateConnectorValidSrcObjDelegate(a, b, c, d, ref e);
+                m_DragCreateConnectorValidSrcObjDelegate(diagramObjectSrc, x, y, keyState, ref allow);
                 return;
             }
         }
@@ -239,21 +239,21 @@ namespace VALLAVIK {
                 return;
             }
         }
-        public void DragCreateConnectorModeStart(ref bool a) {
+        public void DragCreateConnectorModeStart(ref bool allow) {
             if (m_DragCreateConnectorModeStartDelegate != null) {
-                m_DragCreateConnectorModeStartDelegate(ref a);
+                m_DragCreateConnectorModeStartDelegate(ref allow);
                 return;
             }
         }
-        public void ConnectorRouted(IDdsDiagramConnector a) {
+        public void ConnectorRouted(IDdsDiagramConnector connector) {
             if (m_ConnectorRoutedDelegate != null) {
-                m_ConnectorRoutedDelegate(a);
+                m_ConnectorRoutedDelegate(connector);
                 return;
             }
         }
-        public void Scrolled(int a, int b) {
+        public void Scrolled(int dx, int dy) {
             if (m_ScrolledDelegate != null) {
-                m_ScrolledDelegate(a, b);
+                m_ScrolledDelegate(dx, dy);
                 return;
             }
         }
@@ -261,38 +261,38 @@ namespace VALLAVIK {
         /// The trailing ref bool is the handler's only way to send a value back. The button code
         /// and the three ints are passed by value.
         /// </summary>
-        public void MouseUp(IDdsDiagramObject a, DdsMouseButton b, int c, int d, int e, ref bool f) {
+        public void MouseUp(IDdsDiagramObject diagramObject, DdsMouseButton button, int keyState, int x, int y, ref bool allowMouseUp) {
             if (m_MouseUpDelegate != null) {
-                m_MouseUpDelegate(a, b, c, d, e, ref f);
+                m_MouseUpDelegate(diagramObject, button, keyState, x, y, ref allowMouseUp);
                 return;
             }
         }
-        public void MouseDown(IDdsDiagramObject a, DdsMouseButton b, int c, int d, int e, ref bool f) {
+        public void MouseDown(IDdsDiagramObject diagramObject, DdsMouseButton button, int keyState, int x, int y, ref bool allowMouseDown) {
             if (m_MouseDownDelegate != null) {
-                m_MouseDownDelegate(a, b, c, d, e, ref f);
+                m_MouseDownDelegate(diagramObject, button, keyState, x, y, ref allowMouseDown);
                 return;
             }
         }
-        public void MouseMove(IDdsDiagramObject a, int b, int c, int d, ref bool e) {
+        public void MouseMove(IDdsDiagramObject diagramObject, int keyState, int x, int y, ref bool allowMouseMove) {
             if (m_MouseMoveDelegate != null) {
-                m_MouseMoveDelegate(a, b, c, d, ref e);
+                m_MouseMoveDelegate(diagramObject, keyState, x, y, ref allowMouseMove);
                 return;
             }
         }
         /// <summary>
-        /// b is ref on the interface but out on the delegate, so a registered handler must assign
-        /// it and never sees the incoming value. With no handler set, the component's original
-        /// value comes back.
+        /// attachPoints is ref on the interface but out on the delegate, so a registered handler
+        /// must assign it and never sees the incoming value. With no handler set, the component's
+        /// original value comes back.
         /// </summary>
-        public void UpdateAttachPoints(IDdsDiagramObject a, ref IDdsPoints b) {
+        public void UpdateAttachPoints(IDdsDiagramObject diagramObject, ref IDdsPoints attachPoints) {
             if (m_UpdateAttachPointsDelegate != null) {
-                m_UpdateAttachPointsDelegate(a, out b);
+                m_UpdateAttachPointsDelegate(diagramObject, out attachPoints);
                 return;
             }
         }
-        public void ObjectChangingView(IDdsDiagramObject a, DdsViewChange b) {
+        public void ObjectChangingView(IDdsDiagramObject diagramObject, DdsViewChange viewChange) {
             if (m_ObjectChangingViewDelegate != null) {
-                m_ObjectChangingViewDelegate(a, b);
+                m_ObjectChangingViewDelegate(diagramObject, viewChange);
                 return;
             }
         }
@@ -308,25 +308,25 @@ namespace VALLAVIK {
                 return;
             }
         }
-        public void OLEObjectPasting(int a, IDdsDiagramObject b, DdsPasteContext c, bool d, ref bool e) {
+        public void OLEObjectPasting(int dataObject, IDdsDiagramObject diagramObject, DdsPasteContext pasteContext, bool wasDefault, ref bool allowPaste) {
             if (m_OLEObjectPastingDelegate != null) {
-                m_OLEObjectPastingDelegate(a, b, c, d, ref e);
+                m_OLEObjectPastingDelegate(dataObject, diagramObject, pasteContext, wasDefault, ref allowPaste);
                 return;
             }
         }
         /// <summary>
-        /// a and b are passed by value; c, d and e are ref, so only those three can be changed by
-        /// the handler.
+        /// dataObject and keyState are passed by value; x, y and effect are ref, so only those
+        /// three can be changed by the handler.
         /// </summary>
-        public void OLEDragDrop(int a, int b, ref int c, ref int d, ref int e) {
+        public void OLEDragDrop(int dataObject, int keyState, ref int x, ref int y, ref int effect) {
             if (m_OLEDragDropDelegate != null) {
-                m_OLEDragDropDelegate(a, b, ref c, ref d, ref e);
+                m_OLEDragDropDelegate(dataObject, keyState, ref x, ref y, ref effect);
                 return;
             }
         }
-        public void OLEDragCustomVisualization(int a, int b, int c, int d, bool e) {
+        public void OLEDragCustomVisualization(int dataObject, int keyState, int x, int y, bool show) {
             if (m_OLEDragCustomVisualizationDelegate != null) {
-                m_OLEDragCustomVisualizationDelegate(a, b, c, d, e);
+                m_OLEDragCustomVisualizationDelegate(dataObject, keyState, x, y, show);
                 return;
             }
         }
@@ -337,50 +337,51 @@ namespace VALLAVIK {
             }
         }
         /// <summary>
-        /// a and the bool e behave differently: a is by value, while b, c, d and e are ref and can
-        /// be rewritten by the handler.
+        /// keyState and the bool drawGhosts behave differently: keyState is by value, while x, y,
+        /// effect and drawGhosts are ref and can be rewritten by the handler.
         /// </summary>
-        public void OLEDragOver(int a, ref int b, ref int c, ref int d, ref bool e) {
+        public void OLEDragOver(int keyState, ref int x, ref int y, ref int effect, ref bool drawGhosts) {
             if (m_OLEDragOverDelegate != null) {
-                m_OLEDragOverDelegate(a, ref b, ref c, ref d, ref e);
+                m_OLEDragOverDelegate(keyState, ref x, ref y, ref effect, ref drawGhosts);
                 return;
             }
         }
-        public void OLEDragEnter(int a, int b, ref int c, ref int d, ref int e, ref bool f) {
+        public void OLEDragEnter(int dataObject, int keyState, ref int x, ref int y, ref int effect, ref bool drawGhosts) {
             if (m_OLEDragEnterDelegate != null) {
-                m_OLEDragEnterDelegate(a, b, ref c, ref d, ref e, ref f);
+                m_OLEDragEnterDelegate(dataObject, keyState, ref x, ref y, ref effect, ref drawGhosts);
                 return;
             }
         }
         /// <summary>
-        /// b is ref on the interface but out on the delegate, so a handler must assign it and
-        /// cannot read the incoming value. c stays ref and is both read and written.
+        /// dataObject is ref on the interface but out on the delegate, so a handler must assign it
+        /// and cannot read the incoming value. allowCopy stays ref and is both read and written.
         /// </summary>
-        public void OLEStartCopy(IDdsDiagramObjects a, ref int b, ref bool c) {
+        public void OLEStartCopy(IDdsDiagramObjects diagramObjects, ref int dataObject, ref bool allowCopy) {
             if (m_OLEStartCopyDelegate != null) {
-                m_OLEStartCopyDelegate(a, out b, ref c);
+                m_OLEStartCopyDelegate(diagramObjects, out dataObject, ref allowCopy);
                 return;
             }
         }
         /// <summary>
-        /// b and c are out on the delegate, so a handler must set both and never sees their
-        /// incoming values. d and e stay ref and the handler may read or keep them.
+        /// dataObject and dragSource are out on the delegate, so a handler must set both and never
+        /// sees their incoming values. doRubberBanding and allowDragDrop stay ref and the handler
+        /// may read or keep them.
         /// </summary>
-        public void OLEStartDragDrop(IDdsDiagramObjects a, ref int b, ref int c, ref bool d, ref bool e) {
+        public void OLEStartDragDrop(IDdsDiagramObjects diagramObjects, ref int dataObject, ref int dragSource, ref bool doRubberBanding, ref bool allowDragDrop) {
             if (m_OLEStartDragDropDelegate != null) {
-                m_OLEStartDragDropDelegate(a, out b, out c, ref d, ref e);
+                m_OLEStartDragDropDelegate(diagramObjects, out dataObject, out dragSource, ref doRubberBanding, ref allowDragDrop);
                 return;
             }
         }
-        public void DblClick(IDdsDiagramObject a, DdsMouseButton b, int c, int d, int e) {
+        public void DblClick(IDdsDiagramObject diagramObject, DdsMouseButton button, int keyState, int x, int y) {
             if (m_DblClickDelegate != null) {
-                m_DblClickDelegate(a, b, c, d, e);
+                m_DblClickDelegate(diagramObject, button, keyState, x, y);
                 return;
             }
         }
-        public void Click(IDdsDiagramObject a, DdsMouseButton b, int c, int d, int e) {
+        public void Click(IDdsDiagramObject diagramObject, DdsMouseButton button, int keyState, int x, int y) {
             if (m_ClickDelegate != null) {
-                m_ClickDelegate(a, b, c, d, e);
+                m_ClickDelegate(diagramObject, button, keyState, x, y);
                 return;
             }
         }
@@ -388,9 +389,9 @@ namespace VALLAVIK {
         /// The zoom value is a short passed by ref; whatever the handler writes back goes to the
         /// component as-is, with no range check in this method.
         /// </summary>
-        public void Zoom(ref short a) {
+        public void Zoom(ref short zoom) {
             if (m_ZoomDelegate != null) {
-                m_ZoomDelegate(ref a);
+                m_ZoomDelegate(ref zoom);
                 return;
             }
         }
@@ -400,9 +401,9 @@ namespace VALLAVIK {
                 return;
             }
         }
-        public void SelectionChange(IDdsDiagramObject a, bool b) {
+        public void SelectionChange(IDdsDiagramObject diagramObject, bool selected) {
             if (m_SelectionChangeDelegate != null) {
-                m_SelectionChangeDelegate(a, b);
+                m_SelectionChangeDelegate(diagramObject, selected);
                 return;
             }
         }
@@ -410,21 +411,21 @@ namespace VALLAVIK {
         /// The two ref ints and the ref bool go to the handler in place, so it can change them.
         /// This method neither clamps nor validates them.
         /// </summary>
-        public void ObjectMoving(IDdsDiagramObject a, ref int b, ref int c, ref bool d) {
+        public void ObjectMoving(IDdsDiagramObject diagramObject, ref int x, ref int y, ref bool allowMove) {
             if (m_ObjectMovingDelegate != null) {
-                m_ObjectMovingDelegate(a, ref b, ref c, ref d);
+                m_ObjectMovingDelegate(diagramObject, ref x, ref y, ref allowMove);
                 return;
             }
         }
-        public void ObjectDeleted(IDdsDiagramObject a) {
+        public void ObjectDeleted(IDdsDiagramObject diagramObject) {
             if (m_ObjectDeletedDelegate != null) {
-                m_ObjectDeletedDelegate(a);
+                m_ObjectDeletedDelegate(diagramObject);
                 return;
             }
         }
-        public void ObjectCreated(IDdsDiagramObject a) {
+        public void ObjectCreated(IDdsDiagramObject diagramObject) {
             if (m_ObjectCreatedDelegate != null) {
-                m_ObjectCreatedDelegate(a);
+                m_ObjectCreatedDelegate(diagramObject);
                 return;
             }
         }

@@ -128,9 +128,9 @@ namespace VALLAVIK
         public void remove_Zoom(_IDdsDiagramEvents_ZoomEventHandler handler) => Unadvise(helper => helper.m_ZoomDelegate, handler);
 
         /// <summary>
-        /// add_X: advises a new sink helper, which <paramref name="hold"/> gives the delegate.
+        /// add_X: advises a new sink helper, which <paramref name="setDelegate"/> gives the delegate.
         /// </summary>
-        private void Advise(Action<_IDdsDiagramEvents_SinkHelper> hold)
+        private void Advise(Action<_IDdsDiagramEvents_SinkHelper> setDelegate)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -141,7 +141,7 @@ namespace VALLAVIK
                 }
                 _IDdsDiagramEvents_SinkHelper helper = new _IDdsDiagramEvents_SinkHelper();
                 m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
-                hold(helper);
+                setDelegate(helper);
                 m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -151,10 +151,10 @@ namespace VALLAVIK
         }
 
         /// <summary>
-        /// remove_X: unadvises the first sink helper whose delegate, read by <paramref name="held"/>,
-        /// equals the handler; the last one drops the connection point.
+        /// remove_X: unadvises the first sink helper whose delegate, read by
+        /// <paramref name="getDelegate"/>, equals the handler; the last one drops the connection point.
         /// </summary>
-        private void Unadvise(Func<_IDdsDiagramEvents_SinkHelper, Delegate> held, Delegate handler)
+        private void Unadvise(Func<_IDdsDiagramEvents_SinkHelper, Delegate> getDelegate, Delegate handler)
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -163,7 +163,7 @@ namespace VALLAVIK
                 for (int i = 0; i < count; i++)
                 {
                     _IDdsDiagramEvents_SinkHelper helper = (_IDdsDiagramEvents_SinkHelper)m_aEventSinkHelpers[i];
-                    Delegate d = held(helper);
+                    Delegate d = getDelegate(helper);
                     if (d != null && d.Equals(handler))
                     {
                         m_aEventSinkHelpers.RemoveAt(i);

@@ -196,15 +196,15 @@ namespace ControlsLib {
     }
     
     /// <summary>
-    /// Coclass wrapper for the intensity visualizer. TypeLibType 2 marks it creatable, and
-    /// ClassInterface 0 means no class interface is generated, so callers reach members only
+    /// Coclass wrapper for the intensity visualizer. FCanCreate marks it creatable, and
+    /// ClassInterfaceType.None means no class interface is generated, so callers reach members only
     /// through the listed interfaces. The ComSourceInterfaces string names the event interface; its
     /// double null terminator ends the list and must stay if the string is edited.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("83163F9B-F15C-415A-AA70-1412C589C08E")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("ControlsLib._IIntensityVisualizerEvents\0\0")]
     public class IntensityVisualizerClass : IIntensityVisualizer, IntensityVisualizer, _IIntensityVisualizerEvents_Event {
         
@@ -249,9 +249,9 @@ namespace ControlsLib {
     /// assumed interchangeable through late binding.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("7DAE6639-4C0E-4CBF-9BD6-F214B6F3CD96")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("ControlsLib._IKnobEvents\0\0")]
     public class KnobClass : IKnob, Knob, _IKnobEvents_Event {
         
@@ -308,9 +308,9 @@ namespace ControlsLib {
     /// positions.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("71126FE6-5732-42D0-A232-73CB4B8A6A5C")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("ControlsLib._ILEDMeterEvents\0\0")]
     public class LEDMeterClass : ILEDMeter, LEDMeter, _ILEDMeterEvents_Event {
         
@@ -320,9 +320,9 @@ namespace ControlsLib {
     }
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("DDC43479-0F91-420A-A0AA-CA01A6665656")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("ControlsLib._IPauseButtonEvents\0\0")]
     public class PauseButtonClass : IPauseButton, PauseButton, _IPauseButtonEvents_Event {
         
@@ -342,9 +342,9 @@ namespace ControlsLib {
     }
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("0CC5452D-0213-4808-B783-86E83F7621F6")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("ControlsLib._IPlayAllButtonEvents\0\0")]
     public class PlayAllButtonClass : IPlayAllButton, PlayAllButton, _IPlayAllButtonEvents_Event {
         
@@ -364,9 +364,9 @@ namespace ControlsLib {
     }
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("BB107BA8-C685-48A7-BC43-1ED8F6C1677A")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("ControlsLib._IPlayLoopedButtonEvents\0\0")]
     public class PlayLoopedButtonClass : IPlayLoopedButton, PlayLoopedButton, _IPlayLoopedButtonEvents_Event {
         
@@ -386,9 +386,9 @@ namespace ControlsLib {
     }
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("154E40A3-81D1-4F7A-A0CA-D99676A7CFFB")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("ControlsLib._IPlaySectionButtonEvents\0\0")]
     public class PlaySectionButtonClass : IPlaySectionButton, PlaySectionButton, _IPlaySectionButtonEvents_Event {
         
@@ -408,9 +408,9 @@ namespace ControlsLib {
     }
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("025E7652-9E88-4E73-A815-6D65AF90BC3F")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("ControlsLib._IRecordButtonEvents\0\0")]
     public class RecordButtonClass : IRecordButton, RecordButton, _IRecordButtonEvents_Event {
         
@@ -426,9 +426,9 @@ namespace ControlsLib {
     }
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("D1F939F1-7F06-4C85-BD92-FC1C3212671E")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("ControlsLib._IRedoButtonEvents\0\0")]
     public class RedoButtonClass : IRedoButton, RedoButton, _IRedoButtonEvents_Event {
         
@@ -448,9 +448,9 @@ namespace ControlsLib {
     }
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("86742678-156F-49EE-A023-D5960FC94504")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("ControlsLib._ISaveButtonEvents\0\0")]
     public class SaveButtonClass : ISaveButton, SaveButton, _ISaveButtonEvents_Event {
         
@@ -470,9 +470,9 @@ namespace ControlsLib {
     }
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("B59512AC-8211-4472-A55B-F4E462AB6722")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("ControlsLib._ISliderEvents\0\0")]
     public class SliderClass : ISlider, Slider, _ISliderEvents_Event {
         
@@ -498,9 +498,9 @@ namespace ControlsLib {
     }
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("6D880BA3-369B-41F4-817A-789BAE507D10")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("ControlsLib._IStopButtonEvents\0\0")]
     public class StopButtonClass : IStopButton, StopButton, _IStopButtonEvents_Event {
         
@@ -524,9 +524,9 @@ namespace ControlsLib {
     /// no event interface, so it raises no managed events.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("A9A286C2-3CF5-4B20-95DF-3099F642863C")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class SurroundLEDClass : ISurroundLED, SurroundLED {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -548,9 +548,9 @@ namespace ControlsLib {
     }
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("3A6921C9-BDD1-4C2C-863E-D40FEC087661")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("ControlsLib._ITwoDPositionerEvents\0\0")]
     public class TwoDPositionerClass : ITwoDPositioner, TwoDPositioner, _ITwoDPositionerEvents_Event {
         
@@ -590,9 +590,9 @@ namespace ControlsLib {
     }
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("653A6C53-8E5E-4726-B947-9FDBAB288E63")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("ControlsLib._IUndoButtonEvents\0\0")]
     public class UndoButtonClass : IUndoButton, UndoButton, _IUndoButtonEvents_Event {
         
@@ -612,13 +612,13 @@ namespace ControlsLib {
     }
     
     /// <summary>
-    /// Outgoing event interface. InterfaceType 2 makes it dispatch-only, and TypeLibType 4096 is
+    /// Outgoing event interface. InterfaceIsIDispatch makes it dispatch-only, and FDispatchable is
     /// the dispatchable flag, so the native control fires these methods by DispId through
     /// IDispatch.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("A97F157C-4CEC-4C61-A7A6-DDAC695F95BF")]
     public interface _IAxisEvents {
         
@@ -639,8 +639,8 @@ namespace ControlsLib {
     public delegate void _IAxisEvents_ScaleSwitchedEventHandler();
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("DB45135E-C45C-473F-B995-F380B6C323EC")]
     public interface _IBrowseButtonEvents {
         
@@ -653,8 +653,8 @@ namespace ControlsLib {
     public delegate void _IBrowseButtonEvents_ButtonPressedEventHandler();
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("EF8DEBB1-59EA-4CC8-9C87-BF175DA20938")]
     public interface _ICubeEvents {
         
@@ -671,8 +671,8 @@ namespace ControlsLib {
     public delegate void _ICubeEvents_DimensionsChangedEventHandler([System.Runtime.InteropServices.InAttribute()] float fWidth, [System.Runtime.InteropServices.InAttribute()] float fDepth, [System.Runtime.InteropServices.InAttribute()] float fHeight);
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("01C6418F-D882-4FDD-9594-A458FC6558BF")]
     public interface _ICurveEditEvents {
         
@@ -714,8 +714,8 @@ namespace ControlsLib {
     public delegate void _ICurveEditEvents_MasterPointChangedEventHandler([System.Runtime.InteropServices.InAttribute()] short nMasterPoint);
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("BAA35675-7EEA-436A-BAB8-FF8E6956256A")]
     public interface _IDeleteButtonEvents {
         
@@ -728,8 +728,8 @@ namespace ControlsLib {
     public delegate void _IDeleteButtonEvents_ButtonPressedEventHandler();
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("AE2DDEA0-F284-45AA-8AF5-344FC04F2F14")]
     public interface _IDropSelectEvents {
         

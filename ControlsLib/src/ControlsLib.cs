@@ -119,7 +119,7 @@ namespace ControlsLib
     /// Managed face of the native axis control. The GUID is the class ID used to create it, and
     /// ComSourceInterfaces names the event interface it exposes to managed handlers.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None), Guid("222AA78A-2B0D-4BB4-8E0F-A0142CEEB99B"), ComSourceInterfaces("ControlsLib._IAxisEvents\0\0"), ComImport, TypeLibType(2)]
+    [ClassInterface(ClassInterfaceType.None), Guid("222AA78A-2B0D-4BB4-8E0F-A0142CEEB99B"), ComSourceInterfaces("ControlsLib._IAxisEvents\0\0"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class AxisClass : IAxis, Axis, _IAxisEvents_Event
     {
         // Methods
@@ -137,7 +137,7 @@ namespace ControlsLib
         public virtual extern void remove_ScaleSwitched(_IAxisEvents_ScaleSwitchedEventHandler handler);
     }
 
-    [ClassInterface(ClassInterfaceType.None), Guid("C04F1516-2630-48C5-986D-7A84F4EAD92F"), ComImport, ComSourceInterfaces("ControlsLib._IBrowseButtonEvents\0\0"), TypeLibType(2)]
+    [ClassInterface(ClassInterfaceType.None), Guid("C04F1516-2630-48C5-986D-7A84F4EAD92F"), ComImport, ComSourceInterfaces("ControlsLib._IBrowseButtonEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class BrowseButtonClass : IBrowseButton, BrowseButton, _IBrowseButtonEvents_Event
     {
         // Methods
@@ -151,7 +151,7 @@ namespace ControlsLib
         public virtual extern void remove_ButtonPressed(_IBrowseButtonEvents_ButtonPressedEventHandler handler);
     }
 
-    [ClassInterface(ClassInterfaceType.None), Guid("10ABE733-75BE-44D0-8D29-E6CFEFC3501E"), ComSourceInterfaces("ControlsLib._ICurveEditEvents\0\0"), ComImport, TypeLibType(2)]
+    [ClassInterface(ClassInterfaceType.None), Guid("10ABE733-75BE-44D0-8D29-E6CFEFC3501E"), ComSourceInterfaces("ControlsLib._ICurveEditEvents\0\0"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CurveEditClass : ICurveEdit, CurveEdit, _ICurveEditEvents_Event
     {
         // Methods
@@ -228,7 +228,7 @@ namespace ControlsLib
         public virtual extern void remove_CurvePointChanged(_ICurveEditEvents_CurvePointChangedEventHandler handler);
     }
 
-    [ClassInterface(ClassInterfaceType.None), Guid("520BC1EB-9F8F-49A1-8739-78ADAF0B6383"), ComImport, ComSourceInterfaces("ControlsLib._IDeleteButtonEvents\0\0"), TypeLibType(2)]
+    [ClassInterface(ClassInterfaceType.None), Guid("520BC1EB-9F8F-49A1-8739-78ADAF0B6383"), ComImport, ComSourceInterfaces("ControlsLib._IDeleteButtonEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class DeleteButtonClass : IDeleteButton, DeleteButton, _IDeleteButtonEvents_Event
     {
         // Methods
@@ -242,7 +242,7 @@ namespace ControlsLib
         public virtual extern void remove_ButtonPressed(_IDeleteButtonEvents_ButtonPressedEventHandler handler);
     }
 
-    [ClassInterface(ClassInterfaceType.None), Guid("2458CF00-8F96-4391-85B2-052055AD2684"), ComSourceInterfaces("ControlsLib._IDropSelectEvents\0\0"), ComImport, TypeLibType(2)]
+    [ClassInterface(ClassInterfaceType.None), Guid("2458CF00-8F96-4391-85B2-052055AD2684"), ComSourceInterfaces("ControlsLib._IDropSelectEvents\0\0"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class DropSelectClass : IDropSelect, DropSelect, _IDropSelectEvents_Event
     {
         // Methods
@@ -266,7 +266,7 @@ namespace ControlsLib
         public virtual extern void remove_SelectionChanged(_IDropSelectEvents_SelectionChangedEventHandler handler);
     }
 
-    [ClassInterface(ClassInterfaceType.None), Guid("F472ED2B-87A0-4481-89AF-2A60F862305A"), ComSourceInterfaces("ControlsLib._IEffectEvents\0\0"), ComImport, TypeLibType(2)]
+    [ClassInterface(ClassInterfaceType.None), Guid("F472ED2B-87A0-4481-89AF-2A60F862305A"), ComSourceInterfaces("ControlsLib._IEffectEvents\0\0"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class EffectClass : IEffect, Effect, _IEffectEvents_Event
     {
         // Methods
@@ -290,7 +290,7 @@ namespace ControlsLib
         public virtual extern void remove_OrderChanged(_IEffectEvents_OrderChangedEventHandler handler);
     }
 
-    [ClassInterface(ClassInterfaceType.None), Guid("F9B622F8-F676-4BED-8609-6916953C6BC6"), ComSourceInterfaces("ControlsLib._IFreeCurveEditEvents\0\0"), ComImport, TypeLibType(2)]
+    [ClassInterface(ClassInterfaceType.None), Guid("F9B622F8-F676-4BED-8609-6916953C6BC6"), ComSourceInterfaces("ControlsLib._IFreeCurveEditEvents\0\0"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class FreeCurveEditClass : IFreeCurveEdit, FreeCurveEdit, _IFreeCurveEditEvents_Event
     {
         // Methods

@@ -86,14 +86,14 @@ namespace ControlsLib
             UCOMIConnectionPoint pCP = null;
              
             // Interface id of the axis event interface, passed to FindConnectionPoint.
-            System.Guid CLSID_IAxisEvents = 
+            System.Guid eventsInterfaceId = 
  			new System.Guid(new byte[] { 0x7c, 0x15, 0x7f, 0xa9, 0xec, 0x4c, 0x61, 0x4c,
 					 0xa7, 0xa6, 0xdd, 0xac, 0x69, 0x5f, 0x95, 0xbf});
 			
 			// Runs lazily from the first add, or from the next add after the last handler was
 			// removed.
 			this.m_ConnectionPointContainer.
-				FindConnectionPoint(ref CLSID_IAxisEvents, out pCP);
+				FindConnectionPoint(ref eventsInterfaceId, out pCP);
 
 			// Create a new event sink list
 			m_ConnectionPoint = pCP;

@@ -18,13 +18,13 @@ namespace ControlsLib {
         public int m_dwCookie;
         public _ICubeEvents_DimensionsChangedEventHandler m_DimensionsChangedDelegate;
 
-        public void DimensionsChanged(float X, float Y, float Z)
+        public void DimensionsChanged(float fWidth, float fDepth, float fHeight)
         {
             // Advise runs before the delegate is set, so a change that arrives in that gap is
-            // dropped. The X, Y and Z values are forwarded unchanged.
+            // dropped. The width, depth and height are forwarded unchanged.
             if ((this.m_DimensionsChangedDelegate != null))
             {
-                this.m_DimensionsChangedDelegate(X, Y, Z);
+                this.m_DimensionsChangedDelegate(fWidth, fDepth, fHeight);
             }
         }
 
@@ -51,25 +51,25 @@ namespace ControlsLib {
         private void Init()
         {
             UCOMIConnectionPoint pCP = null;
-            System.Guid tmp = new System.Guid(new byte[] {
-                        (byte)177,
-                        (byte)235,
-                        (byte)141,
-                        (byte)239,
-                        (byte)234,
-                        (byte)89,
-                        (byte)200,
-                        (byte)76,
-                        (byte)156,
-                        (byte)135,
-                        (byte)191,
-                        (byte)23,
-                        (byte)93,
-                        (byte)162,
-                        (byte)9,
-                        (byte)56});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            this.m_ConnectionPoint = ((UCOMIConnectionPoint)(pCP));
+            System.Guid eventsInterfaceId = new System.Guid(new byte[] {
+                        177,
+                        235,
+                        141,
+                        239,
+                        234,
+                        89,
+                        200,
+                        76,
+                        156,
+                        135,
+                        191,
+                        23,
+                        93,
+                        162,
+                        9,
+                        56});
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out pCP);
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -84,13 +84,13 @@ namespace ControlsLib {
                 {
                     this.Init();
                 }
-                _ICubeEvents_SinkHelper qSink = new _ICubeEvents_SinkHelper();
+                _ICubeEvents_SinkHelper sinkHelper = new _ICubeEvents_SinkHelper();
                 int dwCookie = 0;
                 // Advise is called before the list add. If it throws, no sink is kept.
-                this.m_ConnectionPoint.Advise(((object)(qSink)), out dwCookie);
-                qSink.m_dwCookie = dwCookie;
-                qSink.m_DimensionsChangedDelegate = h;
-                this.m_aEventSinkHelpers.Add(((object)(qSink)));
+                this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+                sinkHelper.m_dwCookie = dwCookie;
+                sinkHelper.m_DimensionsChangedDelegate = h;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -111,16 +111,15 @@ namespace ControlsLib {
                 {
                     do
                     {
-                        _ICubeEvents_SinkHelper qSink = ((_ICubeEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        _ICubeEvents_SinkHelper sinkHelper = ((_ICubeEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         // Delegate Equals picks the first matching sink only. Subscribing a
                         // handler twice requires two removals. An unknown handler is silently
                         // ignored.
-                        if ((((qSink.m_DimensionsChangedDelegate != null) 
-                                    && (((_ICubeEvents_DimensionsChangedEventHandler)(qSink.m_DimensionsChangedDelegate))
-                                        .Equals(h) != false))))
+                        if ((((sinkHelper.m_DimensionsChangedDelegate != null) 
+                                    && (sinkHelper.m_DimensionsChangedDelegate.Equals(h) != false))))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
-                            this.m_ConnectionPoint.Unadvise(qSink.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((1 < cnt))
                             {
                                 break;

@@ -27,14 +27,14 @@ namespace ControlsLib
 		/// <summary>
 		///Implementation of _ICurveEditEvents_SinkHelper.CurvePointChanged
 		/// </summary>
-		public void CurvePointChanged(short p_index, short p_masterType, int p_value, int p_rawCaptureValue)
+		public void CurvePointChanged(short nCurve, short nPoint, int bAdded, int bErased)
 		{
 			// A sink added for another curve event has this delegate null, so the call returns
 			// without effect.
 			if (m_CurvePointChangedDelegate != null)	
 			{
 				// The arguments pass through unchanged in the order the native control sends them.
-				m_CurvePointChangedDelegate(p_index, p_masterType, p_value, p_rawCaptureValue);
+				m_CurvePointChangedDelegate(nCurve, nPoint, bAdded, bErased);
 			}
 			else 
 			{
@@ -45,12 +45,12 @@ namespace ControlsLib
 		/// <summary>
 		///Implementation of _ICurveEditEvents_SinkHelper.MasterPointChanged
 		/// </summary>
-		public void MasterPointChanged(short p_masterType)
+		public void MasterPointChanged(short nMasterPoint)
 		{
 			// A null delegate makes the event a no-op on sinks added for other curve events.
 			if (m_MasterPointChangedDelegate != null)	
 			{
-				m_MasterPointChangedDelegate(p_masterType);
+				m_MasterPointChangedDelegate(nMasterPoint);
 			}
 			else 
 			{
@@ -142,14 +142,14 @@ namespace ControlsLib
             UCOMIConnectionPoint pCP = null;
              
             // Interface id of the curve editor's event interface, passed to FindConnectionPoint.
-            System.Guid CLSID_ICurveEditEvents = 
+            System.Guid eventsInterfaceId = 
  			new System.Guid(new byte[] { 0x8f, 0x41, 0xc6, 0x01, 0x82, 0xd8, 0xdd, 0x4f,
 					 0x95, 0x94, 0xa4, 0x58, 0xfc, 0x65, 0x58, 0xbf});
 			
 			// Runs lazily from the first add of any of the four events, or after the list was
 			// emptied.
 			this.m_ConnectionPointContainer.
-				FindConnectionPoint(ref CLSID_ICurveEditEvents, out pCP);
+				FindConnectionPoint(ref eventsInterfaceId, out pCP);
 
 			// Create a new event sink list
 			m_ConnectionPoint = pCP;

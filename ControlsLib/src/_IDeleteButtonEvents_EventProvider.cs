@@ -51,25 +51,25 @@ namespace ControlsLib {
         private void Init()
         {
             UCOMIConnectionPoint pCP = null;
-            System.Guid tmp = new System.Guid(new byte[] {
-                (byte)117,
-                (byte)86,
-                (byte)163,
-                (byte)186,
-                (byte)234,
-                (byte)126,
-                (byte)106,
-                (byte)67,
-                (byte)186,
-                (byte)184,
-                (byte)255,
-                (byte)142,
-                (byte)105,
-                (byte)86,
-                (byte)37,
-                (byte)106});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            this.m_ConnectionPoint = ((UCOMIConnectionPoint)(pCP));
+            System.Guid eventsInterfaceId = new System.Guid(new byte[] {
+                117,
+                86,
+                163,
+                186,
+                234,
+                126,
+                106,
+                67,
+                186,
+                184,
+                255,
+                142,
+                105,
+                86,
+                37,
+                106});
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out pCP);
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -84,13 +84,13 @@ namespace ControlsLib {
                 {
                     this.Init();
                 }
-                _IDeleteButtonEvents_SinkHelper qSink = new _IDeleteButtonEvents_SinkHelper();
+                _IDeleteButtonEvents_SinkHelper sinkHelper = new _IDeleteButtonEvents_SinkHelper();
                 int dwCookie = 0;
                 // Advise runs first. If it throws, the sink is never added to the list.
-                this.m_ConnectionPoint.Advise(((object)(qSink)), out dwCookie);
-                qSink.m_dwCookie = dwCookie;
-                qSink.m_ButtonPressedDelegate = h;
-                this.m_aEventSinkHelpers.Add(((object)(qSink)));
+                this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+                sinkHelper.m_dwCookie = dwCookie;
+                sinkHelper.m_ButtonPressedDelegate = h;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -115,15 +115,14 @@ namespace ControlsLib {
                 {
                     do
                     {
-                        _IDeleteButtonEvents_SinkHelper qSink = ((_IDeleteButtonEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        _IDeleteButtonEvents_SinkHelper sinkHelper = ((_IDeleteButtonEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         // The first sink whose delegate Equals h is removed, and no others.
                         // Repeated adds need repeated removes. Unknown handlers are ignored.
-                        if ((((qSink.m_ButtonPressedDelegate != null) 
-                                    && (((_IDeleteButtonEvents_ButtonPressedEventHandler)(qSink.m_ButtonPressedDelegate))
-                                        .Equals(h) != false))))
+                        if ((((sinkHelper.m_ButtonPressedDelegate != null) 
+                                    && (sinkHelper.m_ButtonPressedDelegate.Equals(h) != false))))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
-                            this.m_ConnectionPoint.Unadvise(qSink.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((1 < cnt))
                             {
                                 break;

@@ -23,15 +23,15 @@ namespace ControlsLib
 		/// <summary>
 		///Implementation of _IDropSelectEvents_SinkHelper.SelectionChanged
 		/// </summary>
-		public void SelectionChanged(short index, bool manualChange)
+		public void SelectionChanged(short nPosition, bool bStatus)
 		{
 			// A null delegate makes the event a no-op instead of throwing back into the native
 			// caller.
 			if (m_SelectionChangedDelegate != null)	
 			{
-				// The index and the manual-change flag pass through unchanged from the native
+				// The position and the status flag pass through unchanged from the native
 				// control.
-				m_SelectionChangedDelegate(index, manualChange);
+				m_SelectionChangedDelegate(nPosition, bStatus);
 			}
 			else 
 			{
@@ -89,14 +89,14 @@ namespace ControlsLib
              
             // Interface id of the drop-down selector's event interface, passed to
             // FindConnectionPoint.
-            System.Guid CLSID_IDropSelectEvents = 
+            System.Guid eventsInterfaceId = 
  			new System.Guid(new byte[] { 0xa0, 0xde, 0x2d, 0xae, 0x84, 0xf2, 0xaa, 0x45,
 					 0x8a, 0xf5, 0x34, 0x4f, 0xc0, 0x4f, 0x2f, 0x14});
 			
 			// Runs lazily from the first add, or from the next add after the last handler was
 			// removed.
 			this.m_ConnectionPointContainer.
-				FindConnectionPoint(ref CLSID_IDropSelectEvents, out pCP);
+				FindConnectionPoint(ref eventsInterfaceId, out pCP);
 
 			// Create a new event sink list
 			m_ConnectionPoint = pCP;

@@ -65,14 +65,14 @@ namespace ControlsLib
              
             // Interface id of the intensity display's event interface, passed to
             // FindConnectionPoint.
-            System.Guid CLSID_IIntensityVisualizerEvents = 
+            System.Guid eventsInterfaceId = 
  			new System.Guid(new byte[] { 0xe2, 0x47, 0xee, 0xad, 0x08, 0xf5, 0xe5, 0x40,
 					 0xb6, 0x13, 0x51, 0xd0, 0x92, 0xd7, 0xab, 0xc6});
 			
 			// Stays null in m_ConnectionPoint if the container has no connection point for this
 			// id.
 			this.m_ConnectionPointContainer.
-				FindConnectionPoint(ref CLSID_IIntensityVisualizerEvents, out pCP);
+				FindConnectionPoint(ref eventsInterfaceId, out pCP);
 
 			// Create a new event sink list
 			m_ConnectionPoint = pCP;

@@ -36,14 +36,14 @@ namespace ControlsLib
             UCOMIConnectionPoint pCP = null;
              
             // Interface id of the pause button's event interface, passed to FindConnectionPoint.
-            System.Guid CLSID_IPauseButtonEvents = 
+            System.Guid eventsInterfaceId = 
  			new System.Guid(new byte[] { 0xa3, 0x9f, 0x44, 0x02, 0xb8, 0x0d, 0xcc, 0x47,
 					 0x85, 0x27, 0x36, 0xd4, 0x1c, 0x3c, 0x5d, 0x75});
 			
 			// Runs lazily from the first add, or from the next add after the last handler was
 			// removed.
 			this.m_ConnectionPointContainer.
-				FindConnectionPoint(ref CLSID_IPauseButtonEvents, out pCP);
+				FindConnectionPoint(ref eventsInterfaceId, out pCP);
 
 			// Create a new event sink list
 			m_ConnectionPoint = pCP;

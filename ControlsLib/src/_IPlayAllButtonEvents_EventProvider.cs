@@ -51,25 +51,25 @@ namespace ControlsLib {
         private void Init()
         {
             UCOMIConnectionPoint pCP = null;
-            System.Guid tmp = new System.Guid(new byte[] {
-                (byte)81,
-                (byte)113,
-                (byte)104,
-                (byte)215,
-                (byte)231,
-                (byte)85,
-                (byte)130,
-                (byte)69,
-                (byte)136,
-                (byte)186,
-                (byte)161,
-                (byte)56,
-                (byte)158,
-                (byte)47,
-                (byte)86,
-                (byte)14});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            this.m_ConnectionPoint = ((UCOMIConnectionPoint)(pCP));
+            System.Guid eventsInterfaceId = new System.Guid(new byte[] {
+                81,
+                113,
+                104,
+                215,
+                231,
+                85,
+                130,
+                69,
+                136,
+                186,
+                161,
+                56,
+                158,
+                47,
+                86,
+                14});
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out pCP);
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -84,14 +84,14 @@ namespace ControlsLib {
                 {
                     this.Init();
                 }
-                _IPlayAllButtonEvents_SinkHelper qSink = new _IPlayAllButtonEvents_SinkHelper();
+                _IPlayAllButtonEvents_SinkHelper sinkHelper = new _IPlayAllButtonEvents_SinkHelper();
                 int dwCookie = 0;
                 // Advise happens before the add to the list. A throwing Advise leaves the list
                 // unchanged.
-                this.m_ConnectionPoint.Advise(((object)(qSink)), out dwCookie);
-                qSink.m_dwCookie = dwCookie;
-                qSink.m_ButtonPressedDelegate = h;
-                this.m_aEventSinkHelpers.Add(((object)(qSink)));
+                this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+                sinkHelper.m_dwCookie = dwCookie;
+                sinkHelper.m_ButtonPressedDelegate = h;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -111,15 +111,14 @@ namespace ControlsLib {
                 {
                     do
                     {
-                        _IPlayAllButtonEvents_SinkHelper qSink = ((_IPlayAllButtonEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        _IPlayAllButtonEvents_SinkHelper sinkHelper = ((_IPlayAllButtonEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         // Only the first sink whose delegate Equals h is removed. Duplicate adds
                         // therefore need duplicate removes. A handler never added is a no-op.
-                        if ((((qSink.m_ButtonPressedDelegate != null) 
-                                    && (((_IPlayAllButtonEvents_ButtonPressedEventHandler)(qSink.m_ButtonPressedDelegate))
-                                        .Equals(h) != false))))
+                        if ((((sinkHelper.m_ButtonPressedDelegate != null) 
+                                    && (sinkHelper.m_ButtonPressedDelegate.Equals(h) != false))))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
-                            this.m_ConnectionPoint.Unadvise(qSink.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((1 < cnt))
                             {
                                 break;

@@ -51,25 +51,25 @@ namespace ControlsLib {
         private void Init()
         {
             UCOMIConnectionPoint pCP = null;
-            System.Guid tmp = new System.Guid(new byte[] {
-                (byte)14,
-                (byte)100,
-                (byte)25,
-                (byte)29,
-                (byte)137,
-                (byte)100,
-                (byte)194,
-                (byte)71,
-                (byte)132,
-                (byte)102,
-                (byte)228,
-                (byte)2,
-                (byte)110,
-                (byte)94,
-                (byte)31,
-                (byte)191});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            this.m_ConnectionPoint = ((UCOMIConnectionPoint)(pCP));
+            System.Guid eventsInterfaceId = new System.Guid(new byte[] {
+                14,
+                100,
+                25,
+                29,
+                137,
+                100,
+                194,
+                71,
+                132,
+                102,
+                228,
+                2,
+                110,
+                94,
+                31,
+                191});
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out pCP);
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -84,13 +84,13 @@ namespace ControlsLib {
                 {
                     this.Init();
                 }
-                _IPlayLoopedButtonEvents_SinkHelper qSink = new _IPlayLoopedButtonEvents_SinkHelper();
+                _IPlayLoopedButtonEvents_SinkHelper sinkHelper = new _IPlayLoopedButtonEvents_SinkHelper();
                 int dwCookie = 0;
                 // Advise precedes the list add. If it throws, nothing is stored for the handler.
-                this.m_ConnectionPoint.Advise(((object)(qSink)), out dwCookie);
-                qSink.m_dwCookie = dwCookie;
-                qSink.m_ButtonPressedDelegate = h;
-                this.m_aEventSinkHelpers.Add(((object)(qSink)));
+                this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+                sinkHelper.m_dwCookie = dwCookie;
+                sinkHelper.m_ButtonPressedDelegate = h;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -111,16 +111,15 @@ namespace ControlsLib {
                 {
                     do
                     {
-                        _IPlayLoopedButtonEvents_SinkHelper qSink = ((_IPlayLoopedButtonEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        _IPlayLoopedButtonEvents_SinkHelper sinkHelper = ((_IPlayLoopedButtonEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         // Matching uses delegate Equals and stops at the first hit. A handler
                         // added twice must be removed twice. Removing an unknown handler does
                         // nothing.
-                        if ((((qSink.m_ButtonPressedDelegate != null) 
-                                    && (((_IPlayLoopedButtonEvents_ButtonPressedEventHandler)(qSink.m_ButtonPressedDelegate))
-                                        .Equals(h) != false))))
+                        if ((((sinkHelper.m_ButtonPressedDelegate != null) 
+                                    && (sinkHelper.m_ButtonPressedDelegate.Equals(h) != false))))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
-                            this.m_ConnectionPoint.Unadvise(qSink.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((1 < cnt))
                             {
                                 break;

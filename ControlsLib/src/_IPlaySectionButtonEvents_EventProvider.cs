@@ -51,25 +51,25 @@ namespace ControlsLib {
         private void Init()
         {
             UCOMIConnectionPoint pCP = null;
-            System.Guid tmp = new System.Guid(new byte[] {
-                (byte)130,
-                (byte)201,
-                (byte)55,
-                (byte)211,
-                (byte)238,
-                (byte)193,
-                (byte)150,
-                (byte)71,
-                (byte)167,
-                (byte)76,
-                (byte)67,
-                (byte)119,
-                (byte)74,
-                (byte)62,
-                (byte)230,
-                (byte)23});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            this.m_ConnectionPoint = ((UCOMIConnectionPoint)(pCP));
+            System.Guid eventsInterfaceId = new System.Guid(new byte[] {
+                130,
+                201,
+                55,
+                211,
+                238,
+                193,
+                150,
+                71,
+                167,
+                76,
+                67,
+                119,
+                74,
+                62,
+                230,
+                23});
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out pCP);
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -84,14 +84,14 @@ namespace ControlsLib {
                 {
                     this.Init();
                 }
-                _IPlaySectionButtonEvents_SinkHelper qSink = new _IPlaySectionButtonEvents_SinkHelper();
+                _IPlaySectionButtonEvents_SinkHelper sinkHelper = new _IPlaySectionButtonEvents_SinkHelper();
                 int dwCookie = 0;
                 // Advise is called before the sink is added to the list, so a failed Advise leaves
                 // no stale entry.
-                this.m_ConnectionPoint.Advise(((object)(qSink)), out dwCookie);
-                qSink.m_dwCookie = dwCookie;
-                qSink.m_ButtonPressedDelegate = h;
-                this.m_aEventSinkHelpers.Add(((object)(qSink)));
+                this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+                sinkHelper.m_dwCookie = dwCookie;
+                sinkHelper.m_ButtonPressedDelegate = h;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -111,15 +111,14 @@ namespace ControlsLib {
                 {
                     do
                     {
-                        _IPlaySectionButtonEvents_SinkHelper qSink = ((_IPlaySectionButtonEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        _IPlaySectionButtonEvents_SinkHelper sinkHelper = ((_IPlaySectionButtonEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         // Removes only the first sink whose delegate equals h. A handler added
                         // twice needs removing twice. An unmatched handler changes nothing.
-                        if ((((qSink.m_ButtonPressedDelegate != null) 
-                                    && (((_IPlaySectionButtonEvents_ButtonPressedEventHandler)(qSink.m_ButtonPressedDelegate))
-                                        .Equals(h) != false))))
+                        if ((((sinkHelper.m_ButtonPressedDelegate != null) 
+                                    && (sinkHelper.m_ButtonPressedDelegate.Equals(h) != false))))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
-                            this.m_ConnectionPoint.Unadvise(qSink.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((1 < cnt))
                             {
                                 break;

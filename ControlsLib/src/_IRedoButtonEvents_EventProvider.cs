@@ -86,14 +86,14 @@ namespace ControlsLib
             UCOMIConnectionPoint pCP = null;
              
             // Interface id of the redo button's event interface, passed to FindConnectionPoint.
-            System.Guid CLSID_IRedoButtonEvents = 
+            System.Guid eventsInterfaceId = 
  			new System.Guid(new byte[] { 0xa8, 0xa1, 0x0d, 0xe2, 0x90, 0xd4, 0x24, 0x41,
 					 0x9f, 0x2b, 0xac, 0x96, 0x5b, 0x0d, 0xa8, 0x5e});
 			
 			// Runs lazily from the first add, or from the next add after the last handler was
 			// removed.
 			this.m_ConnectionPointContainer.
-				FindConnectionPoint(ref CLSID_IRedoButtonEvents, out pCP);
+				FindConnectionPoint(ref eventsInterfaceId, out pCP);
 
 			// Create a new event sink list
 			m_ConnectionPoint = pCP;

@@ -52,25 +52,25 @@ namespace ControlsLib {
         private void Init()
         {
             UCOMIConnectionPoint pCP = null;
-            System.Guid tmp = new System.Guid(new byte[] {
-                (byte)135,
-                (byte)29,
-                (byte)236,
-                (byte)224,
-                (byte)228,
-                (byte)214,
-                (byte)127,
-                (byte)73,
-                (byte)175,
-                (byte)129,
-                (byte)156,
-                (byte)161,
-                (byte)87,
-                (byte)28,
-                (byte)25,
-                (byte)231});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            this.m_ConnectionPoint = ((UCOMIConnectionPoint)(pCP));
+            System.Guid eventsInterfaceId = new System.Guid(new byte[] {
+                135,
+                29,
+                236,
+                224,
+                228,
+                214,
+                127,
+                73,
+                175,
+                129,
+                156,
+                161,
+                87,
+                28,
+                25,
+                231});
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out pCP);
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -85,13 +85,13 @@ namespace ControlsLib {
                 {
                     this.Init();
                 }
-                _ISaveButtonEvents_SinkHelper qSink = new _ISaveButtonEvents_SinkHelper();
+                _ISaveButtonEvents_SinkHelper sinkHelper = new _ISaveButtonEvents_SinkHelper();
                 int dwCookie = 0;
                 // Advise comes before the list add. If Advise throws, no sink is recorded.
-                this.m_ConnectionPoint.Advise(((object)(qSink)), out dwCookie);
-                qSink.m_dwCookie = dwCookie;
-                qSink.m_ButtonPressedDelegate = h;
-                this.m_aEventSinkHelpers.Add(((object)(qSink)));
+                this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+                sinkHelper.m_dwCookie = dwCookie;
+                sinkHelper.m_ButtonPressedDelegate = h;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -111,15 +111,14 @@ namespace ControlsLib {
                 {
                     do
                     {
-                        _ISaveButtonEvents_SinkHelper qSink = ((_ISaveButtonEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        _ISaveButtonEvents_SinkHelper sinkHelper = ((_ISaveButtonEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         // Delegate equality is used, so only the first matching sink is removed. A
                         // handler added twice needs two removes. An unknown handler is ignored.
-                        if ((((qSink.m_ButtonPressedDelegate != null) 
-                                    && (((_ISaveButtonEvents_ButtonPressedEventHandler)(qSink.m_ButtonPressedDelegate))
-                                        .Equals(h) != false))))
+                        if ((((sinkHelper.m_ButtonPressedDelegate != null) 
+                                    && (sinkHelper.m_ButtonPressedDelegate.Equals(h) != false))))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
-                            this.m_ConnectionPoint.Unadvise(qSink.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((1 < cnt))
                             {
                                 break;

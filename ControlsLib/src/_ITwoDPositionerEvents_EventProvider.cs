@@ -51,25 +51,25 @@ namespace ControlsLib {
         private void Init()
         {
             UCOMIConnectionPoint pCP = null;
-            System.Guid tmp = new System.Guid(new byte[] {
-                (byte)34,
-                (byte)68,
-                (byte)180,
-                (byte)219,
-                (byte)109,
-                (byte)122,
-                (byte)97,
-                (byte)71,
-                (byte)153,
-                (byte)37,
-                (byte)97,
-                (byte)1,
-                (byte)230,
-                (byte)186,
-                (byte)76,
-                (byte)80});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            this.m_ConnectionPoint = ((UCOMIConnectionPoint)(pCP));
+            System.Guid eventsInterfaceId = new System.Guid(new byte[] {
+                34,
+                68,
+                180,
+                219,
+                109,
+                122,
+                97,
+                71,
+                153,
+                37,
+                97,
+                1,
+                230,
+                186,
+                76,
+                80});
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out pCP);
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -84,13 +84,13 @@ namespace ControlsLib {
                 {
                     this.Init();
                 }
-                _ITwoDPositionerEvents_SinkHelper qSink = new _ITwoDPositionerEvents_SinkHelper();
+                _ITwoDPositionerEvents_SinkHelper sinkHelper = new _ITwoDPositionerEvents_SinkHelper();
                 int dwCookie = 0;
                 // Advise is called before the list add, so an exception from it records no sink.
-                this.m_ConnectionPoint.Advise(((object)(qSink)), out dwCookie);
-                qSink.m_dwCookie = dwCookie;
-                qSink.m_OnPositionChangedDelegate = h;
-                this.m_aEventSinkHelpers.Add(((object)(qSink)));
+                this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+                sinkHelper.m_dwCookie = dwCookie;
+                sinkHelper.m_OnPositionChangedDelegate = h;
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -110,16 +110,15 @@ namespace ControlsLib {
                 {
                     do
                     {
-                        _ITwoDPositionerEvents_SinkHelper qSink = ((_ITwoDPositionerEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        _ITwoDPositionerEvents_SinkHelper sinkHelper = ((_ITwoDPositionerEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                         // Only the first sink whose delegate Equals h is removed. A handler
                         // subscribed twice must be removed twice. A handler never added leaves
                         // everything unchanged.
-                        if ((((qSink.m_OnPositionChangedDelegate != null) 
-                                    && (((_ITwoDPositionerEvents_OnPositionChangedEventHandler)(qSink.m_OnPositionChangedDelegate))
-                                        .Equals(h) != false))))
+                        if ((((sinkHelper.m_OnPositionChangedDelegate != null) 
+                                    && (sinkHelper.m_OnPositionChangedDelegate.Equals(h) != false))))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
-                            this.m_ConnectionPoint.Unadvise(qSink.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if ((1 < cnt))
                             {
                                 break;

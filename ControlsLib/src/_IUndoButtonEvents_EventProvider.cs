@@ -87,14 +87,14 @@ namespace ControlsLib
             UCOMIConnectionPoint pCP = null;
              
             // Interface id of the undo button's event interface, passed to FindConnectionPoint.
-            System.Guid CLSID_IUndoButtonEvents = 
+            System.Guid eventsInterfaceId = 
  			new System.Guid(new byte[] { 0xd8, 0x04, 0x8a, 0xa9, 0x1c, 0x1b, 0xe0, 0x47,
 					 0xb1, 0x90, 0x6e, 0x02, 0x97, 0x28, 0x23, 0x8c});
 			
 			// Runs lazily from the first add, or from the next add after the last handler was
 			// removed.
 			this.m_ConnectionPointContainer.
-				FindConnectionPoint(ref CLSID_IUndoButtonEvents, out pCP);
+				FindConnectionPoint(ref eventsInterfaceId, out pCP);
 
 			// Create a new event sink list
 			m_ConnectionPoint = pCP;
